@@ -1,0 +1,14 @@
+using System;
+using Garsato.Soa.Client;
+namespace Garsato.Soa.Client.Model.Strong {
+    /// <summary>
+    /// This class represents the ptn0ZoneRevMasterS Business Object.
+    /// </summary>
+        public class Ptn0ZoneRevMasterS : Ptn0PartitionItmRevMasterS
+        {
+            /// <summary>
+            /// Passes type and uid to Ptn0PartitionItmRevMasterS unchanged and adds no state.
+            /// </summary>
+            public Ptn0ZoneRevMasterS(SoaType type, string uid) : base(type, uid) {}
+        }
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Garsato.FMS.FCCProxy.ClientCache
+{
+    /// <summary>
+    /// Thin unsafe layer over Module1; methods return native status codes unchanged and never throw
+    /// on a nonzero status.
+    /// </summary>
+    public class FileCacheProxy
+    {
+        /// <summary>
+        /// Shared by all instances, not per object.
+        /// </summary>
+        static int retainCount = 0;
+        private bool initSuccess = false;
+
+        public FileCacheProxy()
+        {
+        }
+
+        public static bool IsFCCEnabled()
+        {
+            return true;
+        }
+
+        public int Term()
+        {
+            return Module1.FCC_Term();
+        }
+
+        public unsafe int SetEnvironment(String environmentUnicode)
+        {
+            // Copied to unmanaged UTF-16 because the native side reads a raw char pointer; freed
+            // right after the call.
+            IntPtr environmentWide = Marshal.StringToHGlobalUni(environmentUnicode);
+            char* t = (char*)environmentWide.ToPointer();
+            int retVal = Module1.FCC_SetEnvironmentWide(t);
+            Marshal.FreeHGlobal(environmentWide);
+            return retVal;
+        }
+
+        public unsafe int SetLocale(String locale)
+        {
+            // ANSI conversion: characters outside the system code page are replaced before the
+            // native side sees them.
+            IntPtr localePtr = Marshal.StringToHGlobalAnsi(locale);
+            sbyte* t = (sbyte*)localePtr.ToPointer();
+            int retVal = Module1.FCC_SetLocale(t);
+            Marshal.FreeHGlobal(localePtr);
+            return retVal;
+        }
+
+    public int Echo()
+        {
+            return Module1.FCC_Echo();
+        }
+
+        public unsafe int GetLastError(sbyte** localizedmessage)
+        {
+            return Module1.FCC_GetLastError(localizedmessage);
+        }
+
+        public unsafe int GetLastErrorUTF(sbyte** localizedmessageUTF8)
+        {
+            return Module1.FCC_GetLastErrorUTF(localizedmessageUTF8);
+        }
+
+        public unsafe int GetLastErrorWide(char** localizedmessageWide)
+        {
+            return Module1.FCC_GetLastErrorWide(localizedmessageWide);
+        }
+
+        public unsafe int RegisterTicket(sbyte* ticket, sbyte** UID)
+        {
+            return Module1.FCC_RegisterTicket(ticket, UID);
+        }
+
+        public unsafe int RegisterTickets(int count, sbyte** ticketArray, sbyte** UIDArray, int* ifails)
+        {
+            return Module1.FCC_RegisterTickets(count, ticketArray, UIDArray, ifails);
+        }
+
+        public unsafe int UnRegisterTicket(sbyte* uid)
+        {
+            return Module1.FCC_UnRegisterTicket(uid);
+        }
+
+        public unsafe int UnRegisterTickets(int count, sbyte** UIDArray, int* ifails)
+        {
+            return Module1.FCC_UnRegisterTickets(count, UIDArray, ifails);
+        }
+
+        public unsafe int RollbackFileUploadedToPLM(sbyte* UID, sbyte* volumeID)
+        {
+            return Module1.FCC_RollbackFileUploadedToPLM(UID, volumeID);
+        }
+
+        public unsafe int RollbackFilesUploadedToPLM(int count, sbyte** UIDArray, sbyte** volumeIDs, int* ifails)
+        {
+            return Module1.FCC_RollbackFilesUploadedToPLM(count, UIDArray, volumeIDs, ifails);
+        }
+
+        /// <summary>
+        /// Invoked from native code during a download; tempObject must be the IntPtr of a live
+        /// GCHandle whose target is a CallBackArgs, or the cast fails.
+        /// </summary>
+        private unsafe int LocalCallback(sbyte* UID, void* tempObject, Int64 bytesDownloaded, Int64 bytesFileSize, int* continueDownload)
+        {
+            IntPtr handle = new IntPtr(tempObject);
+            GCHandle gch = GCHandle.FromIntPtr(handle);
+            CallBackArgs cbArgs = (CallBackArgs)gch.Target;
+
+            C_CallBack managedCB = cbArgs.managedCB;
+            Object managedClientObject = cbArgs.managedClientObject;
+
+            // With no managed delegate the download continues and status 1 is returned.
+            bool myContinueDownload = true;
+            int retVal = 1;
+
+            if (managedCB != null)
+            {
+                string UIDStr = new string(UID);
+                // Sizes are truncated to int, so files past about 2 GB report wrapped values, e.g.
+                // 3,000,000,000 bytes becomes a negative number.
+                retVal = managedCB(UIDStr, managedClientObject, (int)bytesDownloaded, (int)bytesFileSize, ref myContinueDownload);
+            }
+
+            *continueDownload = (myContinueDownload == true) ? 1 : 0;
+            return retVal;
+        }
+
+    }
+}

@@ -1,0 +1,68 @@
+namespace Garsato.Soa.Client.Model.Strong {
+    
+    /// <summary>
+    /// Stores the businessobject for CAEMasterStore objects. This provides an interface to the object's
+    /// associated data, as well as an internal identifier that is typically used to refer to the object within Garsato.
+    /// </summary>
+    public class CAEMasterStore : POM_object {
+        /// <summary>
+        /// Base for the geometry, model and result master stores. Changing a name string here
+        /// changes it for all three.
+        /// </summary>
+        public CAEMasterStore(SoaType type, string uid) : base(type, uid) {}
+
+#region Property Accessors
+        /// <summary>
+        /// Access the project_id property.
+        /// </summary>
+        public string Project_id {
+            // The string given to GetProperty must match the stored attribute name exactly. Each
+            // call fetches it afresh.
+            get { return GetProperty("project_id").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the previous_version_id property.
+        /// </summary>
+        public string Previous_version_id {
+            get { return GetProperty("previous_version_id").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the serial_number property.
+        /// </summary>
+        public string Serial_number {
+            get { return GetProperty("serial_number").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the item_comment property.
+        /// </summary>
+        public string Item_comment {
+            get { return GetProperty("item_comment").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the user_data_1 property.
+        /// </summary>
+        public string User_data_1 {
+            get { return GetProperty("user_data_1").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the user_data_2 property.
+        /// </summary>
+        public string User_data_2 {
+            get { return GetProperty("user_data_2").StringValue; }
+        }
+        
+        /// <summary>
+        /// Access the user_data_3 property.
+        /// </summary>
+        public string User_data_3 {
+            get { return GetProperty("user_data_3").StringValue; }
+        }
+#endregion Property Accessors
+
+    }
+}

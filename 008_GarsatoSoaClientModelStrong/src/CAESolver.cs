@@ -1,0 +1,17 @@
+namespace Garsato.Soa.Client.Model.Strong {
+    
+    /// <summary>
+    /// Stores the business object for CAESolver objects. This provides an interface to the object's
+    /// associated data, as well as an internal identifier that is typically used to refer to the object within Garsato.
+    /// </summary>
+    public class CAESolver : Dataset {
+        /// <summary>
+        /// A Dataset subtype with no accessors of its own. It only passes the type and uid through.
+        /// </summary>
+        public CAESolver(SoaType type, string uid) : base(type, uid) {}
+
+#region Property Accessors
+#endregion Property Accessors
+
+    }
+}

@@ -1,0 +1,15 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// This is specialized item-to-item relationship from an Engineering Change to a wE
+	/// Part.
+	/// </summary>
+	public class EC_problem_item_rel : ImanRelation
+	{
+		#region Constructors
+		public EC_problem_item_rel(SoaType type, string uid) : base(type, uid){}
+		#endregion
+	}
+}

@@ -1,0 +1,16 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Relation type with no properties of its own. Everything comes from ImanRelation.
+    /// </summary>
+    public class Fnd0EPMScheduleTask : ImanRelation
+    {
+        /// <summary>
+        /// The type and uid pass unchanged to the base constructor. This class keeps no state of
+        /// its own.
+        /// </summary>
+        public Fnd0EPMScheduleTask(SoaType type, string uid) : base(type, uid) {}
+    }
+}

@@ -1,0 +1,17 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Exceptions;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Inherits both version getters from Fnd0FasnFeatureRevisionMaster.
+    /// </summary>
+    public class Fnd0FasnGroupRevisionMaster : Fnd0FasnFeatureRevisionMaster
+    {
+        /// <summary>
+        /// The type and uid pass unchanged to the base constructor. This class keeps no state of
+        /// its own.
+        /// </summary>
+        public Fnd0FasnGroupRevisionMaster(SoaType type, string uid) : base(type, uid) {}
+    }
+}

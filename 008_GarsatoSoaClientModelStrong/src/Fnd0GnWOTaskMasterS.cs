@@ -1,0 +1,16 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Storage type with no properties of its own.
+	/// </summary>
+	public class Fnd0GnWOTaskMasterS : POM_object
+	{
+	    /// <summary>
+	    /// The type and uid pass unchanged to the base constructor. This class keeps no state of
+	    /// its own.
+	    /// </summary>
+	    public Fnd0GnWOTaskMasterS(SoaType type, string uid) : base(type, uid) {}
+	}
+}

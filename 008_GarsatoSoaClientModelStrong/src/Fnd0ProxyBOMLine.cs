@@ -1,0 +1,12 @@
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    public class Fnd0ProxyBOMLine : Fnd0AbstractProxyLine
+    {
+        /// <summary>
+        /// Proxy line behaviour lives entirely in the abstract proxy line base class.
+        /// </summary>
+        public Fnd0ProxyBOMLine(SoaType type, string uid) : base(type, uid) { }
+    }
+}

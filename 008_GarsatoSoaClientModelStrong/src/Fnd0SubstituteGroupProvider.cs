@@ -1,0 +1,17 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Generated class for type: Fnd0SubstituteGroupProvider
+	/// </summary>
+	public class Fnd0SubstituteGroupProvider : Fnd0BaseProvider
+	{
+		/// <summary>
+		/// Adds nothing to Fnd0BaseProvider; constructor arguments pass through unchanged.
+		/// </summary>
+		public Fnd0SubstituteGroupProvider(SoaType type, string uid) 
+             : base(type, uid)  {
+        }
+	}
+}

@@ -1,0 +1,12 @@
+using Garsato.Schemas.Soa._2010._04.Metadata;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Typed wrapper for this relation kind; adds nothing beyond its ImanRelation base.
+    /// </summary>
+    public class IMAN_gde_type_definition_rel : ImanRelation
+    {
+        public IMAN_gde_type_definition_rel(SoaType type, string uid) : base(type, uid) { }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Built on POM_application_object rather than Form, yet reads the same attributes as the
+    /// master forms. The predecessor comes from previous_version_id, not previous_item_id.
+    /// </summary>
+    public class ItemVersionMaster : POM_application_object
+    {
+        public ItemVersionMaster(SoaType type, string uid) : 
+                base(type, uid)
+        {
+        }
+
+        // Properties
+
+        public string Project_id
+        {
+            get { return GetProperty("project_id").StringValue; }
+        }
+
+        public string Previous_version_id
+        {
+            get { return GetProperty("previous_version_id").StringValue; }
+        }
+
+        public string Serial_number
+        {
+            get { return GetProperty("serial_number").StringValue; }
+        }
+
+        public string Item_comment
+        {
+            get { return GetProperty("item_comment").StringValue; }
+        }
+
+        public string User_data_1
+        {
+            get { return GetProperty("user_data_1").StringValue; }
+        }
+
+        public string User_data_2
+        {
+            get { return GetProperty("user_data_2").StringValue; }
+        }
+
+        public string User_data_3
+        {
+            get { return GetProperty("user_data_3").StringValue; }
+        }
+    }
+
+}

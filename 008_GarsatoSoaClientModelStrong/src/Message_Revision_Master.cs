@@ -1,0 +1,11 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Typed wrapper only; it adds nothing to Form.
+    /// </summary>
+    public class Message_Revision_Master : Form
+    {
+        public Message_Revision_Master(SoaType type, string uid) : base(type, uid)
+        {}
+    }
+}

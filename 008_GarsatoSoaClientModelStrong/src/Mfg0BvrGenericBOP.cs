@@ -1,0 +1,20 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Generic BOP type
+	/// </summary>
+	public class Mfg0BvrGenericBOP : Mfg0BvrEBopContext
+	{
+		/**
+		 * Initializes a new instance using the given server data.
+		 * @param type Specify type of this object.
+		 * param uid Specify the uid of this object
+		 */
+		public Mfg0BvrGenericBOP(SoaType type, string uid) :base(type, uid)
+		{
+		}
+		//---- BEGIN USER CODE (Do not remove this comment)
+
+		//---- END USER CODE (Do not remove this comment)
+	}
+}

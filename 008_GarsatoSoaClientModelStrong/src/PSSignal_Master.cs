@@ -1,0 +1,22 @@
+using System;
+using Garsato.Soa.Client.Model;
+
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    ///
+    /// Represents a PSSignal_Master object
+    ///
+    public class PSSignal_Master : Form
+    {
+         /// <summary>
+         /// Only forwards type and uid; every property comes from the inherited Form.
+         /// </summary>
+         public PSSignal_Master (SoaType type, String uid)
+            :  base(type,  uid)
+        {}
+        
+    }
+    
+     
+}

@@ -1,0 +1,11 @@
+using System;
+namespace Garsato.Soa.Client.Model.Strong
+{
+	public class ProcessDefinition : EPMTaskDefinition
+	{
+		/// <summary>
+		/// A process definition adds nothing beyond the task definition getters it inherits.
+		/// </summary>
+		public ProcessDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+	}
+}

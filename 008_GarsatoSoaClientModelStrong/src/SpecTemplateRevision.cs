@@ -1,0 +1,22 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /**
+     * This form holds the attributes describing all Specification and Requirement Templates. These are the Templates
+     * for Master Documents via SpecMasterForm and the Templates for all the Export Revisions via specTemplateRevision
+     * Form.
+     */
+    public class SpecTemplateRevision : ExportTemplateRevision
+    {
+        /**
+         * Creates a SpecTemplateRevision
+         * @param type Type Object
+         * @param uid Tc UID
+         */
+        public SpecTemplateRevision(SoaType type, string uid)
+            : base(type, uid)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Generated strongly modeled object for business type ValidationAgentMasterS
+	/// </summary>
+	public class ValidationAgentMasterS : ItemMaster
+	{
+		/// <summary>
+		/// This adds nothing to ItemMaster; it exists only so objects of this type get their own
+		/// class.
+		/// </summary>
+		public ValidationAgentMasterS( SoaType type, string uid ) : base(type, uid)
+		{	
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Services.Strong.Cad._2007_01.StructureManagement
+{
+	/// <summary>
+	/// All-level BOM expansion not only returns all lower level components of given list of input BOMLines but also returns
+	/// all datasets attached at each item/itemrevision level.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Cad/2007-01/StructureManagement")]
+	public  class ExpandPSAllLevelsResponse
+	{
+		/// <summary>
+		/// Stores errors that occur during the service operations.
+		/// </summary>
+		public  ServiceData      ServiceData;
+
+		/// <summary>
+		/// List of input struct which contains BOMLine, ItemRevision and Datasets.
+		/// </summary>
+		public  ExpandPSAllLevelsOutput[]  Output = new ExpandPSAllLevelsOutput[0];
+	}
+}

@@ -1,0 +1,14 @@
+namespace Garsato.Services.Internal.Strong.Manufacturing._2016_09.DataManagement
+{
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2016-09/DataManagement")]
+
+    public class CreateBOEfromPlantBOPResponse
+    {
+        public ServiceData ServiceData;
+        public BOMLine[] BoeStructureTopLines = new BOMLine[] { };
+    }
+}

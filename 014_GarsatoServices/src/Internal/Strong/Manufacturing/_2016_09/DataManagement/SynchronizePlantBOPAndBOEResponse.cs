@@ -1,0 +1,18 @@
+namespace Garsato.Services.Internal.Strong.Manufacturing._2016_09.DataManagement
+{
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2016-09/DataManagement")]
+
+    public class SynchronizePlantBOPAndBOEResponse
+    {
+        public ServiceData ServiceData;
+        /// <summary>
+        /// The field shares its type's name, so the type is fully qualified where the two could
+        /// clash.
+        /// </summary>
+        public SynchronizePlantBOPAndBOEOutput[] SynchronizePlantBOPAndBOEOutput = new SynchronizePlantBOPAndBOEOutput[] { };
+    }
+}

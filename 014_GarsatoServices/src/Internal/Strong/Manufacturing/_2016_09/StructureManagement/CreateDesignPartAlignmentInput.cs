@@ -1,0 +1,22 @@
+namespace Garsato.Services.Internal.Strong.Manufacturing._2016_09.StructureManagement
+{
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2016-09/StructureManagement")]
+
+    public class CreateDesignPartAlignmentInput
+    {
+        public ModelObject DesignLine = null;
+        public ModelObject PartLine = null;
+        /// <summary>
+        /// AlignMode starts as an empty string.
+        /// </summary>
+        public string AlignMode = "";
+        /// <summary>
+        /// A fresh AdditionalInfo is created here, so its maps start empty, not null.
+        /// </summary>
+        public Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo AdditionalInfo = new Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo();
+    }
+}

@@ -1,0 +1,14 @@
+namespace Garsato.Services.Internal.Strong.Manufacturing._2016_09.StructureManagement
+{
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2016-09/StructureManagement")]
+
+    public class DesignPartAlignmentResponse
+    {
+        public ServiceData ServiceData;
+        public Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo AdditionalInfo = new Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo();
+    }
+}

@@ -1,0 +1,18 @@
+namespace Garsato.Services.Internal.Strong.Manufacturing._2017_05.StructureManagement
+{
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2017-05/StructureManagement")]
+
+    public class SyncResult
+    {
+        public ModelObject Source = null;
+        public ModelObject Target = null;
+        /// <summary>
+        /// Starts empty, so a pair with no reported properties has zero entries.
+        /// </summary>
+        public PropertyData[] ResultData = new PropertyData[] { };
+    }
+}

@@ -1,0 +1,25 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Manufacturing._2018_11.StructureManagement
+{
+	using Garsato.Soa;
+	using Garsato.Soa.Client;
+	using Garsato.Soa.Internal.Client.Model;
+	using Garsato.Soa.Client.Model.Strong;
+
+	/// <summary>
+	/// Names a product view and the line it is attached to.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2018-11/StructureManagement")]
+	public class BrokenProductViewsData
+	{
+		public ModelObject ProductView = null;
+		public ModelObject AttachedToLine = null;
+		public Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo AdditionalInfo = new Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureManagement.AdditionalInfo();
+		public BrokenProductViewsData()
+		{
+		}
+	
+	}
+}

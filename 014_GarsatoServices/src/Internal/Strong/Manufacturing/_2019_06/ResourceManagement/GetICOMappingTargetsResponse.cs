@@ -1,0 +1,27 @@
+using Garsato.Services.Internal.Strong.Manufacturing._2019_06.ResourceManagement;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Manufacturing._2019_06.ResourceManagement
+{
+	using Garsato.Soa;
+	using Garsato.Soa.Client;
+	using Garsato.Soa.Client.Model;
+	using Garsato.Soa.Internal.Client.Model;
+	using Garsato.Soa.Client.Model.Strong;
+	using WorkspaceObject = Garsato.Soa.Client.Model.Strong.WorkspaceObject;
+	using Folder = Garsato.Soa.Client.Model.Strong.Folder;
+
+	/// <summary>
+	/// One MappingInfo per source ICO; the array defaults to empty.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2019-06/ResourceManagement")]
+	public class GetICOMappingTargetsResponse
+	{
+		public ServiceData ServiceData;
+		public Garsato.Services.Internal.Strong.Manufacturing._2019_06.ResourceManagement.MappingInfo[] MappingInfoVector = new Garsato.Services.Internal.Strong.Manufacturing._2019_06.ResourceManagement.MappingInfo[]{};
+		public GetICOMappingTargetsResponse()
+		{
+		}
+	
+	}
+}

@@ -1,0 +1,23 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Manufacturing._2014_06.StructureSearch
+{
+	/// <summary>
+    /// Service data
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2014-06/StructureSearch")]
+    public class SrchConnectedLinesResponse
+    {
+        /// <summary>
+        /// Not initialized, so it stays null until filled from the server reply.
+        /// </summary>
+        public ServiceData ServiceData;
+        /// <summary>
+        /// Starts as an empty array, so a reply with no connection lines yields zero entries.
+        /// </summary>
+        public Garsato.Services.Strong.Manufacturing._2014_06.StructureSearch.SrchConnectedLinesOutput[] Output = new Garsato.Services.Strong.Manufacturing._2014_06.StructureSearch.SrchConnectedLinesOutput[0];
+    }
+}
