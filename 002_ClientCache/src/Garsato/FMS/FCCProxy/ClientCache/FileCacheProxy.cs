@@ -24,6 +24,37 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             return true;
         }
 
+        /// <summary>
+        /// Opens the native cache once per instance; retainCount counts the opened instances.
+        /// </summary>
+        internal int Init()
+        {
+            if (initSuccess)
+            {
+                return 0;
+            }
+            int retVal = Module1.FCC_Init();
+            if (retVal == 0)
+            {
+                initSuccess = true;
+                retainCount++;
+            }
+            return retVal;
+        }
+
+        /// <summary>
+        /// Wraps a failed status with the native last-error text, which the native side allocated
+        /// and the C runtime free releases.
+        /// </summary>
+        internal unsafe FCCException GenerateFCCException(int errorCode)
+        {
+            sbyte* message = null;
+            GetLastErrorUTF(&message);
+            string text = Marshal.PtrToStringUTF8(new IntPtr(message));
+            Module1.free(message);
+            return new FCCException(errorCode, text);
+        }
+
         public int Term()
         {
             return Module1.FCC_Term();
@@ -99,6 +130,21 @@ namespace Garsato.FMS.FCCProxy.ClientCache
         public unsafe int RollbackFilesUploadedToPLM(int count, sbyte** UIDArray, sbyte** volumeIDs, int* ifails)
         {
             return Module1.FCC_RollbackFilesUploadedToPLM(count, UIDArray, volumeIDs, ifails);
+        }
+
+        /// <summary>
+        /// The callback and its state travel through the native download as a GCHandle to a
+        /// CallBackArgs, which LocalCallback unwraps; the handle is freed once the download returns.
+        /// </summary>
+        internal unsafe int DownloadFileToLocationWide(sbyte* policy, sbyte* UID, C_CallBack cb, Object clientObject, char* directory, char* filePathName)
+        {
+            CallBackArgs cbArgs = new CallBackArgs();
+            cbArgs.managedCB = cb;
+            cbArgs.managedClientObject = clientObject;
+            GCHandle gch = GCHandle.Alloc(cbArgs);
+            int retVal = Module1.FCC_DownloadFileToLocationWide(policy, UID, new Module1.FCC_DownloadCallBack(LocalCallback), GCHandle.ToIntPtr(gch).ToPointer(), directory, filePathName);
+            gch.Free();
+            return retVal;
         }
 
         /// <summary>
