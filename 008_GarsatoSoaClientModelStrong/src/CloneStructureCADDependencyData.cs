@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
     /// <summary>
     /// Class of OperationInput
     /// </summary>
-    public class CloneStructureCADDependencyData : Garsato.Soa.Client.Model.OperationInput
+    public class CloneStructureCADDependencyData : Garsato.Soa.Client.Model.Strong.OperationInput
     {
         /// <summary>
         /// Derives from OperationInput rather than POM_object, yet reads its values through the

@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
     /// <summary>
     /// Class of OperationInput
     /// </summary>
-    public class CloneStructureTopLineData : Garsato.Soa.Client.Model.OperationInput
+    public class CloneStructureTopLineData : Garsato.Soa.Client.Model.Strong.OperationInput
     {
         /// <summary>
         /// Operation input wrapper; holds no fields and forwards type and uid unchanged.

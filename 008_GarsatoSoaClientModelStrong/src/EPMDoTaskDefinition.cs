@@ -6,6 +6,6 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class EPMDoTaskDefinition : EPMTaskDefinition
 	{
-		public EPMDoTaskDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMDoTaskDefinition(SoaType type, string uid) : base(type, uid) {}
 	}
 }

@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class EPMInheritance : POM_object
 	{
-		public EPMInheritance(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMInheritance(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the ACL property.
 		/// </summary>

@@ -7,7 +7,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// Both members are duplicated in EPMSelectSignoffTaskDefinition, not shared through a
 		/// common base.
 		/// </summary>
-		public EPMPerformSignoffTaskDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMPerformSignoffTaskDefinition(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Review_task_quorum property.
 		/// </summary>

@@ -7,7 +7,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// Both members are duplicated in EPMPerformSignoffTaskDefinition, not shared through a
 		/// common base.
 		/// </summary>
-		public EPMSelectSignoffTaskDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMSelectSignoffTaskDefinition(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Review_task_quorum property.
 		/// </summary>

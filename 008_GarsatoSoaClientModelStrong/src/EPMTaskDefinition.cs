@@ -11,7 +11,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// The type and uid are passed straight to the base class; this class keeps no state of its
 		/// own.
 		/// </summary>
-		public EPMTaskDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMTaskDefinition(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Perform_action_rules property.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class EPMTaskStatus : POM_application_object
 	{
-		public EPMTaskStatus(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public EPMTaskStatus(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Status property.
 		/// The status of the task.

@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// The declaration header is returned as the stored string.
 		/// </summary>
-		public MetaExternalException(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public MetaExternalException(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the DeclarationHeader property.
 		/// </summary>

@@ -8,7 +8,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// Adds no fields; every getter reads the base property store by its exact server name.
 		/// </summary>
-		public Mfg0ApprSchCriteriaBIWAttr( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0ApprSchCriteriaBIWAttr( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

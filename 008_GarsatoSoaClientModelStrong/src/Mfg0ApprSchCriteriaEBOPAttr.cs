@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0ApprSchCriteriaEBOPAttr : ApprSearchCriteria		
 	{
-		public Mfg0ApprSchCriteriaEBOPAttr( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0ApprSchCriteriaEBOPAttr( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

@@ -8,7 +8,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// Adds no fields; each link is fetched by name from the base property store on every read.
 		/// </summary>
-		public Mfg0BvrActivity( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrActivity( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrAlternativeScope : AppGroupBOPLine		
 	{
-		public Mfg0BvrAlternativeScope( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrAlternativeScope( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

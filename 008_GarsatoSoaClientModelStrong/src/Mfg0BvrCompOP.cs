@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrCompOP : Mfg0BvrProcess		
 	{
-		public Mfg0BvrCompOP( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrCompOP( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

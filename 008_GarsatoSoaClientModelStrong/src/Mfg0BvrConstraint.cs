@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrConstraint : RuntimeBusinessObject		
 	{
-		public Mfg0BvrConstraint( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrConstraint( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

@@ -8,7 +8,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// Adds no fields; values come from the base property store by name.
 		/// </summary>
-		public Mfg0BvrDatum( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrDatum( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

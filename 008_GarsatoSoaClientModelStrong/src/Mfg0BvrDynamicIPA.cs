@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrDynamicIPA : AppGroupBOPLine		
 	{
-		public Mfg0BvrDynamicIPA( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrDynamicIPA( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

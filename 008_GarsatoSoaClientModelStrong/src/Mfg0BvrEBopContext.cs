@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrEBopContext : Mfg0BvrProcessContext		
 	{
-		public Mfg0BvrEBopContext( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrEBopContext( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

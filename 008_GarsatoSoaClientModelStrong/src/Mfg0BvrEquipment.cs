@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrEquipment : Mfg0BvrResource		
 	{
-		public Mfg0BvrEquipment( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrEquipment( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class Mfg0BvrFlow : RuntimeBusinessObject		
 	{
-		public Mfg0BvrFlow( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrFlow( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

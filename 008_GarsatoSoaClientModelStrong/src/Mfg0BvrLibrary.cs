@@ -12,7 +12,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		/// <param name="type">The SoaType needed to create the Model Object</param>
 		/// <param name="uid">The UID for this Model Object.</param>
-		public Mfg0BvrLibrary( Garsato.Schemas.Soa._2006_03.Metamodel.SoaType type, string uid ) : base(type, uid)
+		public Mfg0BvrLibrary( SoaType type, string uid ) : base(type, uid)
 		{		
 		}	
 

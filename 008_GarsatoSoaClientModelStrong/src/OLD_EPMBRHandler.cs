@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// This inherits every OLD_EPMHandler getter and adds an override flag and a parent rule.
 		/// </summary>
-		public OLD_EPMBRHandler(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public OLD_EPMBRHandler(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Override property.
 		/// </summary>

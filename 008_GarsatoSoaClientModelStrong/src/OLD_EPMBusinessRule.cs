@@ -7,7 +7,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class OLD_EPMBusinessRule : RuntimeBusinessObject
 	{
-		public OLD_EPMBusinessRule(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public OLD_EPMBusinessRule(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Rule_handlers property.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
 	/// </summary>
 	public class OLD_EPMHandler : RuntimeBusinessObject
 	{
-		public OLD_EPMHandler(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public OLD_EPMHandler(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the The_purpose property.
 		/// </summary>

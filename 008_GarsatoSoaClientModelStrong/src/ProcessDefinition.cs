@@ -6,6 +6,6 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// A process definition adds nothing beyond the task definition getters it inherits.
 		/// </summary>
-		public ProcessDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public ProcessDefinition(SoaType type, string uid) : base(type, uid) {}
 	}
 }

@@ -6,6 +6,6 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// This type only carries its type and uid and exposes no properties.
 		/// </summary>
-		public RLMAccessDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public RLMAccessDefinition(SoaType type, string uid) : base(type, uid) {}
 	}
 }

@@ -7,7 +7,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// Level_id and Process_name are separate fields, and no check is made that they agree with
 		/// Task_tag.
 		/// </summary>
-		public ReleaseLevel(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public ReleaseLevel(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Target_object property.
 		/// </summary>

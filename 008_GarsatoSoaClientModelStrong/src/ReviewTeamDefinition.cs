@@ -7,7 +7,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// Role and group come both as references and as names, fetched independently, so no
 		/// consistency between the two is enforced here.
 		/// </summary>
-		public ReviewTeamDefinition(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public ReviewTeamDefinition(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Valid_signoffs property.
 		/// </summary>

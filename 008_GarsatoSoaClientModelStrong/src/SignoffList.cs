@@ -5,7 +5,7 @@ namespace Garsato.Soa.Client.Model.Strong
 {
 	public class SignoffList : WorkspaceObject
 	{
-		public SignoffList(Garsato.Soa.Client.Model.Type type, string uid) : base(type, uid) {}
+		public SignoffList(SoaType type, string uid) : base(type, uid) {}
 		/// <summary>
 		/// Gets the Purpose property.
 		/// </summary>

@@ -10,6 +10,7 @@ namespace Garsato.Services.Strong.Classification
     using Garsato.Services.Strong.Classification._2016_09.Classification;
     using Garsato.Soa;
     using Garsato.Soa.Client;
+    using Connection = Garsato.Soa.Client.Connection;
     using Garsato.Soa.Client.Model;
     using Garsato.Soa.Client.Model.Strong;
     using System;

@@ -1,5 +1,6 @@
 using System;
 using Garsato.Soa.Client;
+using Connection = Garsato.Soa.Client.Connection;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Exceptions;
