@@ -112,18 +112,18 @@ namespace Garsato.Soa.Internal.Client
             }
 
             reply.TryGetProperty("serviceData", out JsonElement serviceData);
+            ServiceData data = (ServiceData)model.FromJson(serviceData, typeof(ServiceData), null) ?? new ServiceData();
             if (method.ReturnType == typeof(ServiceData))
             {
-                return model.FromJson(serviceData.ValueKind == JsonValueKind.Undefined ? default : serviceData, typeof(ServiceData), null) ?? new ServiceData();
+                return data;
             }
-            object result = reply.TryGetProperty("result", out JsonElement fields)
-                ? model.FromJson(fields, method.ReturnType, null)
-                : Activator.CreateInstance(method.ReturnType);
+            reply.TryGetProperty("result", out JsonElement fields);
+            object result = model.FromJson(fields, method.ReturnType, null) ?? Activator.CreateInstance(method.ReturnType);
             foreach (FieldInfo field in method.ReturnType.GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (field.FieldType == typeof(ServiceData) && field.GetValue(result) == null)
                 {
-                    field.SetValue(result, serviceData.ValueKind == JsonValueKind.Object ? model.FromJson(serviceData, typeof(ServiceData), null) : new ServiceData());
+                    field.SetValue(result, data);
                 }
             }
             return result;

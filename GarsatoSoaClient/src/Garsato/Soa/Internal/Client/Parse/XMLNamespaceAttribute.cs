@@ -8,9 +8,6 @@ namespace Garsato.Soa.Internal.Client.Parse
     {
         public XMLNamespaceAttribute(string uri)
         {
-            Uri = uri;
         }
-
-        internal string Uri { get; }
     }
 }
