@@ -8,6 +8,7 @@ using Garsato.Soa.Internal.Client;
 using Garsato.Soa.Internal.Client.Model;
 using Garsato.Soa.Internal.Client.Parse;
 using Garsato.Soa.Client;
+using Connection = Garsato.Soa.Client.Connection;
 using Garsato.Services.Internal.Strong.Cad._2017_05.StructureManagement;
 
 namespace Garsato.Services.Internal.Strong.Cad
