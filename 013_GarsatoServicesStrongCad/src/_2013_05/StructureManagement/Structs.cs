@@ -15,6 +15,8 @@ namespace Garsato.Services.Strong.Cad._2013_05.StructureManagement
 	using ModelObject = Garsato.Soa.Client.Model.ModelObject;
 	using RelativeStructureParentInfo = Garsato.Services.Strong.Cad._2009_04.StructureManagement.RelativeStructureParentInfo;
 	using AssemblyArrangement = Garsato.Soa.Client.Model.Strong.AssemblyArrangement;
+	using ItemType = Garsato.Soa.Client.Model.TypeArg;
+	using RevisionType = Garsato.Soa.Client.Model.TypeArg;
 	using AttributesInfo = Garsato.Services.Strong.Cad._2007_01.StructureManagement.AttributesInfo;
 	using OccNote = Garsato.Services.Strong.Cad._2007_01.StructureManagement.OccNote;
 
