@@ -147,7 +147,7 @@ namespace Garsato.Net.TcSSProxy.Client
             // The three arguments are passed positionally, so their order must match the wrapper
             // constructor: application id, session handle, identity URL.
             Object wrapperTypeInstance = GetTcSSNetBinding().CreateInstance(
-                "com.garsato.ss.server.SSOAppSessionImpl", true, BindingFlags.Default, null, ctorParams, null, null);
+                "com.garsato.ss.server.SSOAppSession", true, BindingFlags.Default, null, ctorParams, null, null);
             // Returns null if the created type does not implement ISSOAppSession.
             return wrapperTypeInstance as ISSOAppSession;
         }
@@ -163,7 +163,7 @@ namespace Garsato.Net.TcSSProxy.Client
             // Null constructor arguments select the parameterless constructor of the login input
             // type.
             Object wrapperTypeInstance = GetTcSSNetBinding().CreateInstance(
-                "com.garsato.ss.SSOLoginInputImpl", true, BindingFlags.Default, null, null, null, null);
+                "com.garsato.ss.SSOLoginInput", true, BindingFlags.Default, null, null, null, null);
             return wrapperTypeInstance as ISSOLoginInput;
         }
 

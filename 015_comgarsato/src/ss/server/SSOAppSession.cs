@@ -2,6 +2,8 @@ using com.garsato._ss.util;
 using com.garsato._ss.util.xml;
 using com.garsato._ss.server;
 using com.garsato.ss.util;
+using com.garsato.ss.client;
+using Garsato.Net.TcSSProxy.Client;
 using System;
 using System.Collections;
 using System.Globalization;
@@ -34,8 +36,16 @@ namespace com.garsato.ss.server
     *
     * @version 1.11
     */
-    public sealed class SSOAppSession
+    public sealed class SSOAppSession : ISSOAppSession
     {
+        // ISSOAppSession, the interface 016's NetBindingLoader hands out: the same calls, sign-on
+        // exceptions wrapped (getSessionHandle and logout serve it as they are).
+        ISSOLoginInput ISSOAppSession.getLoginInput() => getLoginInput();
+        ISSOToken[] ISSOAppSession.generateSSOTokens(String targetAppId) => SSOClientImpl.call(() => generateSSOTokens(targetAppId));
+        ISSOAppToken ISSOAppSession.generateSSOAppToken(String targetAppId) => SSOClientImpl.call(() => generateSSOAppToken(targetAppId));
+        void ISSOAppSession.validateAppToken(String userId, String sessionKey) => SSOClientImpl.call(() => validateAppToken(userId, sessionKey));
+        ISSOLoginStatus ISSOAppSession.authenticate(ISSOLoginInput credentials) => SSOClientImpl.call(() => authenticate((SSOLoginInput)credentials));
+
         private static readonly bool WILL_NOT_BIND = false;
         private const bool WILL_BIND = true;
 
@@ -938,7 +948,7 @@ namespace com.garsato.ss.server
                 }
                 else
                 {
-                    method = "generateTokens";
+                    method = "generateAsyncTokens";
 
                     wprmVals = new ArrayList(3);
                     wprmVals.Add(mappId);

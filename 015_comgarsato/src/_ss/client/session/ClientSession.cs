@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using com.garsato.ss;
 using com.garsato.ss.client;
+using Garsato.Net.TcSSProxy.Client;
 using com.garsato._ss.util;
 using com.garsato._ss.util.xml;
 using com.garsato._ss.client.login;
@@ -293,6 +294,14 @@ namespace com.garsato._ss.client.session
 			mSessionInfo = sessionInfo;
 
 		}
+
+		// ISSOSession, the interface 016 hands out: the same calls, sign-on exceptions wrapped.
+		ISSOToken[] ISSOSession.generateSSOTokens(String appID) => SSOClientImpl.call(() => generateSSOTokens(appID));
+		ISSOToken[] ISSOSession.generateSSOTokens(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOTokens(appID, pseudoAppID));
+		ISSOAppToken ISSOSession.generateSSOAppToken(String appID) => SSOClientImpl.call(() => generateSSOAppToken(appID));
+		ISSOAppToken ISSOSession.generateSSOAppToken(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOAppToken(appID, pseudoAppID));
+		String ISSOSession.getStringLocale() => getLocale()?.Name;
+		IHttpCookieToken[] ISSOSession.getProxyAuthorizationCookie(String appID) => SSOClientImpl.call(() => getProxyAuthorizationCookie(appID));
 
 		//generateTokens
 		public virtual SSOToken[] generateSSOTokens(System.String appID)

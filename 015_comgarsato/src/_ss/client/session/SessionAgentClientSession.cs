@@ -12,6 +12,7 @@ using com.garsato._ss.client.login;
 using com.garsato._ss.util.xml;
 using com.garsato.ss;
 using com.garsato.ss.client;
+using Garsato.Net.TcSSProxy.Client;
 
 namespace com.garsato._ss.client.session
 {
@@ -32,9 +33,9 @@ namespace com.garsato._ss.client.session
             loopback = IPAddress.Loopback.ToString();
         }
         /// <summary>
-        /// Pings the agent with the server key. Returns true only when the agent answers without a
-        /// fault. A fault comes back as the agent's own SSOException, and parse or socket errors
-        /// come back as SSOSystemException.
+        /// Pings the agent with the server key. Returns true when the agent answers without a
+        /// fault, false when it cannot be reached. A fault comes back as the agent's own
+        /// SSOException, and parse errors come back as SSOSystemException.
         /// </summary>
         public virtual bool isValid()
         {
@@ -77,7 +78,8 @@ namespace com.garsato._ss.client.session
             catch (IOException e)
             {
                 noException = false;
-                throw (new SSOSystemException(e));
+                OsUtil.info("Session Agent not reachable: " + e.Message);
+                return false;
             }
             finally
             {
@@ -324,6 +326,14 @@ namespace com.garsato._ss.client.session
         {
             mSessionInfo = sessionInfo;
         }
+
+        // ISSOSession, the interface 016 hands out: the same calls, sign-on exceptions wrapped.
+        ISSOToken[] ISSOSession.generateSSOTokens(String appID) => SSOClientImpl.call(() => generateSSOTokens(appID));
+        ISSOToken[] ISSOSession.generateSSOTokens(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOTokens(appID, pseudoAppID));
+        ISSOAppToken ISSOSession.generateSSOAppToken(String appID) => SSOClientImpl.call(() => generateSSOAppToken(appID));
+        ISSOAppToken ISSOSession.generateSSOAppToken(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOAppToken(appID, pseudoAppID));
+        String ISSOSession.getStringLocale() => getLocale()?.Name;
+        IHttpCookieToken[] ISSOSession.getProxyAuthorizationCookie(String appID) => SSOClientImpl.call(() => getProxyAuthorizationCookie(appID));
         /// <summary>
         /// Same as the two-argument form, with a null pseudo application ID.
         /// </summary>

@@ -1,0 +1,8 @@
+// Namespaces that using-directives of this part name and that hold nothing that is used.
+namespace com.garsato._ss.client.wrapper
+{
+}
+
+namespace com.garsato.ss.util
+{
+}
