@@ -12,6 +12,7 @@ namespace com.garsato._ss.util.xml
     public class XmlRpcSocketBinding
     {
         private TcpClient mClient;
+        private NetworkStream mStream;
 
         public XmlRpcSocketBinding(String host, int port)
         {
@@ -24,12 +25,13 @@ namespace com.garsato._ss.util.xml
                 throw new IOException(e.Message, e);
             }
             mClient.ReceiveTimeout = mClient.SendTimeout = OsUtil.getHardTimeout() * 1000;
+            mStream = mClient.GetStream();
         }
 
         public void sendXmlRpcRequest(XmlRpcRequest request)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(request.toXml());
-            mClient.GetStream().Write(bytes, 0, bytes.Length);
+            mStream.Write(bytes, 0, bytes.Length);
             try
             {
                 mClient.Client.Shutdown(SocketShutdown.Send);
@@ -42,7 +44,7 @@ namespace com.garsato._ss.util.xml
 
         public XmlRpcResponse getXmlRpcResponse()
         {
-            return XmlRpcResponse.parse(mClient.GetStream());
+            return XmlRpcResponse.parse(mStream);
         }
 
         public void shutdown()
