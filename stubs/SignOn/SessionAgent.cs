@@ -59,10 +59,9 @@ namespace Stubs.SignOn
         /// </summary>
         public string AddSession(string loginUrl, IdentityService identity, string user, string password)
         {
-            string key = Guid.NewGuid().ToString("N");
-            Session session = new Session(loginUrl.TrimEnd('/'), identity, identity.Login(user, password),
-                SessionData.establishSession(loginUrl, Port, key, false));
-            lock (sessions) sessions[key] = session;
+            string key = Guid.NewGuid().ToString("N"), handle = identity.Login(user, password);
+            lock (sessions)
+                sessions[key] = new Session(loginUrl.TrimEnd('/'), identity, handle, SessionData.establishSession(loginUrl, Port, key, false));
             return key;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using com.garsato._ss.server;
@@ -90,7 +91,7 @@ namespace com.garsato._ss.util.xml
 
         private static Object value(XElement v)
         {
-            XElement e = v.Element("string") ?? (XElement)v.FirstNode as XElement;
+            XElement e = v.Elements().FirstOrDefault();
             if (e == null)
             {
                 return v.Value;
