@@ -8,6 +8,7 @@ namespace Garsato.Services.Strong.Manufacturing {
     using Garsato.Soa.Client.Model;
     using Garsato.Soa.Client.Model.Exceptions;
     using Garsato.Soa.Client.Model.Strong;
+    using Connection = Garsato.Soa.Client.Connection;
     using Garsato.Soa.Common;
     using Garsato.Schemas.Soa._2006_03.Exceptions;
     

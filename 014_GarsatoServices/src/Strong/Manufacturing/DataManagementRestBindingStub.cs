@@ -1,15 +1,5 @@
 namespace Garsato.Services.Strong.Manufacturing
 {
-using _2008_06 = Garsato.Services.Strong.Manufacturing._2008_06;
-using _2009_10 = Garsato.Services.Strong.Manufacturing._2009_10;
-using _2011_06 = Garsato.Services.Strong.Manufacturing._2011_06;
-using _2012_02 = Garsato.Services.Strong.Manufacturing._2012_02;
-using _2012_09 = Garsato.Services.Strong.Manufacturing._2012_09;
-using _2013_05 = Garsato.Services.Strong.Manufacturing._2013_05;
-using _2014_06 = Garsato.Services.Strong.Manufacturing._2014_06;
-using _2017_11 = Garsato.Services.Strong.Manufacturing._2017_11;
-using _2018_06 = Garsato.Services.Strong.Manufacturing._2018_06;
-using _2019_06 = Garsato.Services.Strong.Manufacturing._2019_06;
 using System.Collections;
 using System;
 

@@ -11,6 +11,7 @@ using Garsato.Services.Strong.Manufacturing._2015_10.ImportExport;
 using Garsato.Services.Strong.Manufacturing._2016_03.ImportExport;
 using Garsato.Services.Strong.Manufacturing._2017_05.ImportExport;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 
 namespace Garsato.Services.Strong.Manufacturing
 {

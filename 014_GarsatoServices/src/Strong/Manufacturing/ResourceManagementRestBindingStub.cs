@@ -4,6 +4,7 @@ using Garsato.Soa;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client;
 using Garsato.Soa.Internal.Client.Model;

@@ -5,6 +5,7 @@ using Garsato.Soa.Internal.Client.Model;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
 
 namespace Garsato.Services.Strong.Manufacturing

@@ -3,6 +3,7 @@ using Garsato.Soa;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 
 namespace Garsato.Services.Strong.Manufacturing
 {

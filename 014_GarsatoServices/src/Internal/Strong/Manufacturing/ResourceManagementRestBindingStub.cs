@@ -1,6 +1,7 @@
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 using Garsato.Soa.Internal.Client;
 using Garsato.Soa.Internal.Client.Model;
 using StrongResourceManagement_2013_12 = Garsato.Services.Strong.Manufacturing._2013_12.ResourceManagement;

@@ -1,6 +1,7 @@
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Connection = Garsato.Soa.Client.Connection;
 using StrongResourceManagement_2013_12 = Garsato.Services.Strong.Manufacturing._2013_12.ResourceManagement;
 using ResourceManagement_2013_12 = Garsato.Services.Internal.Strong.Manufacturing._2013_12.ResourceManagement;
 using ResourceManagement_2014_12 = Garsato.Services.Internal.Strong.Manufacturing._2014_12.ResourceManagement;

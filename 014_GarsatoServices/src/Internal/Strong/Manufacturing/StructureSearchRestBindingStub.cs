@@ -12,6 +12,7 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 	using Garsato.Schemas.Soa._2006_03.Exceptions;
 	using Garsato.Soa.Internal.Client.Model;
 	using Garsato.Soa.Client.Model.Strong;
+	using Connection = Garsato.Soa.Client.Connection;
 	using WorkspaceObject = Garsato.Soa.Client.Model.Strong.WorkspaceObject;
 	using Folder = Garsato.Soa.Client.Model.Strong.Folder;
 

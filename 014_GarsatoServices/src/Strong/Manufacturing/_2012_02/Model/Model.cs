@@ -1,7 +1,6 @@
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Client.Model;
 
-using Garsato.Services.Strong.Manufacturing._2011_12.DataManagement;
 
 namespace Garsato.Services.Strong.Manufacturing._2012_02.Model
 {

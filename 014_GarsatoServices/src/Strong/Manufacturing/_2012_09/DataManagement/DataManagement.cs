@@ -1,7 +1,5 @@
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Client.Model;
-using Garsato.Services.Strong.Core;
-using Garsato.Services.Strong.Core._2006_03.DataManagement;
 
 namespace Garsato.Services.Strong.Manufacturing._2012_09.DataManagement
 {

@@ -1,6 +1,5 @@
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Client.Model;
-using Garsato.Services.Strong.Core._2007_01.DataManagement;
 
 namespace Garsato.Services.Strong.Manufacturing._2013_05.StructureManagement
 {

@@ -1,7 +1,6 @@
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Client.Model;
 
-using Garsato.Services.Strong.Core;
 
 namespace Garsato.Services.Strong.Manufacturing._2015_03.StructureManagement
 {

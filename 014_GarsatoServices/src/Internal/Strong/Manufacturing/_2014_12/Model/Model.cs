@@ -4,9 +4,6 @@ using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client.Model;
-using CTM = Garsato.Services.Strong.Core._2007_06.DataManagement;
-using CORE_STRONG = Garsato.Services.Strong.Core;
-using COREX_STRONG = Garsato.Services.Strong.Core._2008_06.Core;
 using MC = Garsato.Services.Internal.Strong.Manufacturing._2014_12.Model;
 using MFGSTRUCTSTRONG = Garsato.Services.Internal.Strong.Manufacturing._2015_03.StructureManagement;
 

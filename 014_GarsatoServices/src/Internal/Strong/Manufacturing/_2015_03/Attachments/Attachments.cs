@@ -4,8 +4,6 @@ using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client.Model;
-using CTM = Garsato.Services.Strong.Core._2007_06.DataManagement;
-using CORE_STRONG = Garsato.Services.Strong.Core;
 using MC = Garsato.Services.Internal.Strong.Manufacturing._2015_03.Attachments;
 
 namespace Garsato.Services.Internal.Strong.Manufacturing._2015_03.Attachments

@@ -3,9 +3,6 @@ using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client.Model;
-using CORE_STRONG = Garsato.Services.Strong.Core;
-using CS2012_09 = Garsato.Services.Strong.Cad._2012_09.StructureManagement;
-using CSVALID = Garsato.Services.Internal.Strong.Cad._2012_09.StructureValidation;
 using MC = Garsato.Services.Internal.Strong.Manufacturing._2015_03.StructureManagement;
 using MFGSTRUCTSTRONG = Garsato.Services.Internal.Strong.Manufacturing._2015_03.StructureManagement;
 

@@ -4,7 +4,6 @@ using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client.Model;
-using CORE_STRONG = Garsato.Services.Strong.Core;
 using MFGSEARCHSTRONG = Garsato.Services.Internal.Strong.Manufacturing._2015_03.StructureSearch;
 
 namespace Garsato.Services.Internal.Strong.Manufacturing._2015_03.StructureSearch
