@@ -2,8 +2,8 @@
 // that holds the sign-on sessions, one per login URL. It answers part 015's SessionAgentClientSession
 // (server key first) and ClientSession (session key only) over XML-RPC on a loopback socket, announces
 // its port and key in the file that SessionInfo reads (<OsUtil agent work folder>\SessionAgentPort),
-// and writes each session to the session cache through SessionData, as the agent does. Like the real
-// one, one agent serves the user (here: the process); its folders lie under TCSSO_HOME, which it
+// and writes each session to the session cache through SessionData, as the agent does. One agent
+// serves the user (here: the process); its folders lie under TCSSO_HOME, which it
 // points at a temp folder when unset.
 using System;
 using System.Collections.Generic;
