@@ -1384,7 +1384,7 @@ namespace com.garsato.fms.servercache.proxy
 						{
 							try
 							{
-								cstream.FlushFinalBlock();
+								md5.AlgorithmProvider.TransformFinalBlock(new byte[0], 0, 0);
 							}
 							catch (Exception)
 							{
@@ -1412,7 +1412,7 @@ namespace com.garsato.fms.servercache.proxy
 					if (downloadFile.Exists)
 					{
 						downloadFile.Delete();
-						if (!downloadFile.Exists && FSCConstants.Logger.IsWarnEnabled)
+						if (downloadFile.Exists && FSCConstants.Logger.IsWarnEnabled)
 						{
 							FSCConstants.Logger.Warn("Unable to delete truncated file: " + fullPathToFile);
 						}
@@ -1488,7 +1488,7 @@ namespace com.garsato.fms.servercache.proxy
 					try
 					{
 						downloadFile.Delete();
-						if (!downloadFile.Exists && FSCConstants.Logger.IsWarnEnabled)
+						if (downloadFile.Exists && FSCConstants.Logger.IsWarnEnabled)
 						{
 							FSCConstants.Logger.Warn("Unable to delete truncated file: " + fullPathToFile);
 						}
@@ -1557,12 +1557,12 @@ namespace com.garsato.fms.servercache.proxy
 				//
 				// first look for error code header - common to all server reported errors
 				Header head = method.GetResponseHeader(FSCConstants.HTTP_RESP_ERROR_CODE_PARAMETER);
-				if (head != null)
+				if (head != null && head.getValue().Length > 0)
 				{
 					sfe.ErrorCode = int.Parse(head.getValue());
 				}
 				head = method.GetResponseHeader(FSCConstants.HTTP_RESP_ERROR_INDEX_PARAMETER);
-				if (head != null)
+				if (head != null && head.getValue().Length > 0)
 				{
 					sfe.ErrorIndex = int.Parse(head.getValue());
 				}

@@ -458,4 +458,17 @@ namespace com.garsato.fms.servercache.proxy
             return LocalizableMessage.PlaceMsgParams(textid, param1, param2, param3 );
         }
     };
+
+	public sealed class FSCErrorInfo4 : FSCErrorInfo
+	{
+        // prohibit default constructor 
+        private FSCErrorInfo4() : base(0, 0, "") { }
+
+        public FSCErrorInfo4( int hc, int ec, string tid) : base(hc, ec, tid) { }
+
+        public string GetLocalizableMsg(string param1, string param2, string param3, string param4)
+        {
+            return LocalizableMessage.PlaceMsgParams(textid, param1, param2, param3, param4 );
+        }
+    };
 }
