@@ -1,12 +1,13 @@
 // Job 7: the file-server client (012) against the stand-in file server: servers from a bootstrap
 // server, a whole-file upload and download by ticket, a transfer, a rollback, the stream forms and
-// failover past a dead server.
+// failover past a dead server; then (job 8's file-server side) a server that asks for sign-on.
 using System;
 using System.IO;
 using System.Text;
 using com.garsato.fms.servercache.proxy;
 using com.garsato.fms.ticket;
 using Stubs.FileServer;
+using Stubs.SignOn;
 
 internal static partial class Program
 {
@@ -46,6 +47,14 @@ internal static partial class Program
             var back = new MemoryStream();
             fsc.Download(null, fscs, ticket("R", "streams/s.bin"), back);
             Console.WriteLine("stream round trip: " + Encoding.UTF8.GetString(back.ToArray()));
+
+            using var identity = new IdentityService();
+            identity.AddUser("jdoe", "pw", "en-US", new System.Collections.Generic.Dictionary<string, string>());
+            SessionAgent.Shared.AddSession(identity.Url + "login", identity, "jdoe", "pw");
+            server.RequireSignOn(identity.Url + "login", "fms");
+            back = new MemoryStream();
+            fsc.Download(null, fscs, ticket("R", "streams/s.bin"), back);
+            Console.WriteLine("after a 401 and sign-on as " + server.LastSignOnUser + ": " + Encoding.UTF8.GetString(back.ToArray()));
         }
         finally
         {

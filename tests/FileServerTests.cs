@@ -1,11 +1,14 @@
 // Job 7 (012 file-server client) against the stand-in file server of stubs/FileServer.
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Text;
 using com.garsato.fms.servercache.proxy;
 using com.garsato.fms.ticket;
+using com.garsato.fms.util.userauthentication;
 using Stubs.FileServer;
+using Stubs.SignOn;
 using Xunit;
 
 public class FileServerTests : IDisposable
@@ -122,5 +125,33 @@ public class FileServerTests : IDisposable
         var down = new MemoryStream();
         fsc.Download(null, fscs, Ticket("r", "s.bin"), down);
         Assert.Equal(data, down.ToArray());
+    }
+
+    // Job 8, the file server's side: a 401 with the sign-on headers makes the client fetch an SSO
+    // token from the session agent and retry with it; with no sign-on session the retry is refused
+    // and an AuthenticationException comes back, with no failover.
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void SignOnChallenge_FetchesTheTokenAndRetries(bool signedOn)
+    {
+        using var identity = new IdentityService();
+        identity.AddUser("carol", "pw", "en-US", new Dictionary<string, string>());
+        string loginUrl = identity.Url + "login/" + Guid.NewGuid().ToString("N");
+        if (signedOn) SessionAgent.Shared.AddSession(loginUrl, identity, "carol", "pw");
+        File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "store", "vol1")).FullName, "sso.txt"), "secret");
+        server.RequireSignOn(loginUrl, "fms");
+        CommonsFSCWholeFileIOImpl fsc = Client();
+        string[] fscs = { server.Url, server.Url };
+
+        if (signedOn)
+        {
+            fsc.Download(null, null, null, fscs, Ticket("r", "sso.txt"), Local("sso.txt"), null);
+            Assert.Equal(("secret", "carol"), (File.ReadAllText(Local("sso.txt")), server.LastSignOnUser));
+        }
+        else
+        {
+            Assert.Equal(-9706, Assert.Throws<AuthenticationException>(() => fsc.Download(null, null, null, fscs, Ticket("r", "sso.txt"), Local("sso.txt"), null)).ErrorCode);
+        }
     }
 }

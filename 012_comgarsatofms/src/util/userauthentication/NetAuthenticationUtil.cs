@@ -50,7 +50,7 @@ namespace com.garsato.fms.util.userauthentication
 			FSCErrorInfo1 lErrorInfo = FSCConstants.ERROR_AUTHENTICATION_REQUIRED;
 			String locale = "";
 			lErrorInfo.GetLocalizableMsg(locale);
-			throw new AuthenticationException(HttpConstants.Localizer, null, "", lErrorInfo.httpCode, msg);
+			throw new AuthenticationException(HttpConstants.Localizer, null, "", lErrorInfo.httpCode, msg) { ErrorCode = lErrorInfo.errorCode };
 		}
 
 		/// <summary>
