@@ -148,6 +148,10 @@ public class FileServerTests : IDisposable
         {
             fsc.Download(null, null, null, fscs, Ticket("r", "sso.txt"), Local("sso.txt"), null);
             Assert.Equal(("secret", "carol"), (File.ReadAllText(Local("sso.txt")), server.LastSignOnUser));
+            fsc.Upload(null, fscs, Ticket("w", "sso.bin"), new MemoryStream(Encoding.UTF8.GetBytes("sent twice")), 10);
+            var down = new MemoryStream();
+            fsc.Download(null, fscs, Ticket("r", "sso.bin"), down);
+            Assert.Equal("sent twice", Encoding.UTF8.GetString(down.ToArray()));
         }
         else
         {

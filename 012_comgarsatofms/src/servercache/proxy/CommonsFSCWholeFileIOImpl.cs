@@ -2048,6 +2048,7 @@ namespace com.garsato.fms.servercache.proxy
 			FSCException lastFailover = null;
 			FSCException authentication = null;
 			PushbackInputStream pis = new PushbackInputStream(uploadStream, FileUtil.getEncryptedFileCheckBufferSize());
+			long startPosition = uploadStream.CanSeek ? uploadStream.Position : -1;
 			FSCIterator iterator = getFSCIterator(fscServerURIs);
 			string TicketToken;
 			while (iterator.MoveNext())
@@ -2058,6 +2059,7 @@ namespace com.garsato.fms.servercache.proxy
 					authConfig = null;
 					try
 					{
+						pis = RestartUploadStream(uploadStream, startPosition, pis);
 						TicketToken = this.SingleServerStreamUploader(policy, currentFsc, urlEncodedTicket, pis, streamLength, null);
 					}
 					catch (AuthenticationException)
@@ -2069,6 +2071,7 @@ namespace com.garsato.fms.servercache.proxy
 							authConfig = null;
 						}
 
+						pis = RestartUploadStream(uploadStream, startPosition, pis);
 						TicketToken = this.SingleServerStreamUploader(policy, currentFsc, urlEncodedTicket, pis, streamLength, accessToken);
 					}
 
@@ -2204,6 +2207,16 @@ namespace com.garsato.fms.servercache.proxy
 			throw GenerateFailoverException(fscServerURIs, lastFailover);
 		}
 
+
+		private static PushbackInputStream RestartUploadStream(System.IO.Stream uploadStream, long startPosition, PushbackInputStream current)
+		{
+			if (startPosition < 0)
+			{
+				return current;
+			}
+			uploadStream.Position = startPosition;
+			return new PushbackInputStream(uploadStream, FileUtil.getEncryptedFileCheckBufferSize());
+		}
 
 		private string SingleServerStreamUploader(string policy, string fscServerURI, string urlEncodedTicket, PushbackInputStream uploadStream, long streamLength, AuthenticationToken authToken = null)
 		{
