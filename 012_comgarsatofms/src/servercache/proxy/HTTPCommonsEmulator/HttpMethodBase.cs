@@ -207,7 +207,7 @@ namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
             {
                 Cookie cook = cookies[0];
                 Cookie newCookie = new Cookie(cook.Name, cook.Value, cook.Path, cook.Domain);
-                newCookie.Port = uri.Port.ToString();
+                newCookie.Port = "\"" + uri.Port.ToString() + "\"";
                 cookieStore.Add(newCookie);
             }
         }
@@ -339,7 +339,7 @@ namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
                         request.Headers.Add(header.Name, header.Value);
                     }
                     else {
-                        request.Headers.Add(header.Name);
+                        request.Headers.Add(header.Name, String.Empty);
                     }
                 }
             }
