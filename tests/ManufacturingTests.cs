@@ -27,7 +27,7 @@ public class ManufacturingTests
     private static readonly Dictionary<string, Op> Ops = new Dictionary<string, Op>
     {
         ["Constraints"] = Of(Mfg.ConstraintsService.getService, (s, o) => s.GetPrecedenceConstraints(new[] { new Mfg._2012_02.Constraints.GetPrecedenceConstraintsIn { InputObject = o } }), Thrown),
-        ["Core"] = Of(Mfg.CoreService.getService, (s, o) => s.FindCheckedOutsInStructure(new ModelObject[] { o }), BadCast),
+        ["Core"] = Of(Mfg.CoreService.getService, (s, o) => s.FindCheckedOutsInStructure(new ModelObject[] { o }), Thrown),
         ["DataManagement"] = Of(Mfg.DataManagementService.getService, (s, o) => s.GetAssociatedContexts(new[] { new Mfg._2012_02.DataManagement.GetAssociatedContextsInputData { AssociateToContext = o } }), Thrown),
         ["IPAManagement"] = Of(Mfg.IPAManagementService.getService, (s, o) => s.DeletefilteredIPA(new ModelObject[] { o }), BadCast),
         ["ImportExport"] = Of(Mfg.ImportExportService.getService, (s, o) => s.ImportFromBriefcase("fms-ticket", o, new Hashtable(), new Hashtable()), BadCast),

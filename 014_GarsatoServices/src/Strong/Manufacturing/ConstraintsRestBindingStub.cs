@@ -97,6 +97,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                 // The port name and interface type pick the 2012-02 Constraints port; the
                 // operation name string has to match the server operation exactly.
                 System.Object retVal = restSender.Invoke2(CONSTRAINTS_201202_PORT_NAME, "GetPrecedenceConstraintPaths", CONSTRAINTS_201202_INTERFACE, invokeArgs);
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 // A reply of any other type makes this cast throw InvalidCastException; the id is
                 // still popped by finally.
                 return ((Garsato.Services.Strong.Manufacturing._2012_02.Constraints.GetPrecedenceConstraintPathsResponse)(retVal));
@@ -137,7 +140,7 @@ namespace Garsato.Services.Strong.Manufacturing {
                 // Returns either the response or a ServiceException object rather than always
                 // throwing.
                 System.Object retVal = restSender.Invoke2(CONSTRAINTS_201202_PORT_NAME, "GetPrecedenceConstraints", CONSTRAINTS_201202_INTERFACE, invokeArgs);
-                // Only this operation checks the reply for a ServiceException; without the check
+                // This operation checks the reply for a ServiceException; without the check
                 // the cast below would fail with InvalidCastException instead of surfacing the
                 // server error.
                 if ((retVal is ServiceException)) {

@@ -77,8 +77,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                         SearchScope};
                 // This operation lives on the 2008-06 Core port.
                 System.Object retVal = restSender.Invoke2(CORE_200806_PORT_NAME, "FindCheckedOutsInStructure", CORE_200806_INTERFACE, invokeArgs);
-                // The reply is cast directly; a ServiceException object returned by the sender is
-                // not checked here and would end in InvalidCastException.
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 return ((Garsato.Services.Strong.Manufacturing._2008_06.Core.FindCheckedOutsInStructureResponse)(retVal));
             }
             finally {
@@ -122,6 +123,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                 // The 2010-09 overload is sent to the 2010-09 port; the overload below with the
                 // same name goes to the 2013-05 port.
                 System.Object retVal = restSender.Invoke2(CORE_201009_PORT_NAME, "FindNodeInContext", CORE_201009_INTERFACE, invokeArgs);
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 return ((Garsato.Services.Strong.Manufacturing._2010_09.Core.FindNodeInContextResponse)(retVal));
             }
             finally {
@@ -164,6 +168,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                         RequestedProperties};
                 // Also on the 2010-09 port.
                 System.Object retVal = restSender.Invoke2(CORE_201009_PORT_NAME, "GetAffectedProperties", CORE_201009_INTERFACE, invokeArgs);
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 // The reply is plain ServiceData; per the summary the server may return null when
                 // nothing changed, and the cast passes null through unchanged.
                 return ((Garsato.Soa.Client.Model.ServiceData)(retVal));
@@ -209,6 +216,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                 // Same operation name as the 2010-09 overload, so only the port and interface tell
                 // the two apart on the server.
                 System.Object retVal = restSender.Invoke2(CORE_201305_PORT_NAME, "FindNodeInContext", CORE_201305_INTERFACE, invokeArgs);
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 // Both overloads return the 2010-09 response type, so callers handle one result
                 // type.
                 return ((Garsato.Services.Strong.Manufacturing._2010_09.Core.FindNodeInContextResponse)(retVal));
@@ -245,6 +255,9 @@ namespace Garsato.Services.Strong.Manufacturing {
                         Args};
                 // Only available on the 2013-05 port.
                 System.Object retVal = restSender.Invoke2(CORE_201305_PORT_NAME, "MatchObjectsAgainstVariantRules", CORE_201305_INTERFACE, invokeArgs);
+                if ((retVal is ServiceException)) {
+                    throw ((ServiceException)(retVal));
+                }
                 return ((Garsato.Services.Strong.Manufacturing._2013_05.Core.MatchObjectsAgainstVariantRulesResponse)(retVal));
             }
             finally {
