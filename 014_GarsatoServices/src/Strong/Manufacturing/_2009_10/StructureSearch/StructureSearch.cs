@@ -23,10 +23,9 @@ namespace Garsato.Services.Strong.Manufacturing._2009_10.StructureSearch
 
 
             /// <summary>
-            /// DateTime is a struct, so this is never null; when unset it holds DateTime.MinValue
-            /// and is still serialized.
+            /// Starts empty, like the other value arrays.
             /// </summary>
-            public DateTime DateValues;
+            public DateTime[] DateValues = new DateTime[]{};
     
       
 
