@@ -117,6 +117,9 @@ public class SignOnTests : IDisposable
         SessionData.establishSession(first, 3333, "k3", false);
         Assert.Equal(3333, SessionData.detectSession(first).getPortNo());
         Assert.Equal("k2", SessionData.detectSession(second + "/").getSessionKey());
+        string third = first.Replace("first", "third") + "/";
+        SessionData.establishSession(third, 4444, "k4", false);
+        Assert.Equal(4444, SessionData.detectSession(third).getPortNo());
 
         new SessionStore(false, true).deleteSession(established);
         Assert.Equal(1111, SessionData.detectSession(first).getPortNo());

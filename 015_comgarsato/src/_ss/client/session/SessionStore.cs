@@ -157,7 +157,8 @@ namespace com.garsato._ss.client.session
 			{
 				for (int i = 0; i < sessions.Length; i++)
 				{
-					Uri sessionURL = new Uri(sessions[i].getLoginURL());
+					String storedURL = sessions[i].getLoginURL();
+					Uri sessionURL = new Uri(storedURL.EndsWith("/") ? storedURL.Substring(0, storedURL.Length - 1) : storedURL);
 					
 					if (loginUrlFinal.Equals(sessionURL))
 					{
