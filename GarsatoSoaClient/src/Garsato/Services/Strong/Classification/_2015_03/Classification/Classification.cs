@@ -1,56 +1,26 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Client.Model.LOVValues;
+using ModelObject = Garsato.Soa.Client.Model.ModelObject;
+using ServiceData = Garsato.Soa.Client.Model.ServiceData;
+
 namespace Garsato.Services.Strong.Classification._2015_03.Classification
 {
-    using Garsato.Services.Strong.Classification._2009_10.Classification;
-    using Garsato.Soa.Client.Model;
-    using Garsato.Soa.Internal.Client.Parse;
-    using System.Xml.Serialization;
-
-    /// <summary>
-    /// Input for one dependent key LOV query. SelectedAttributeID is the attribute whose list is
-    /// wanted, and AttributeValues holds the values of the attributes it depends on.
-    /// </summary>
-    [XMLNamespace("http://garsato.com/Schemas/Classification/2015-03/Classification")]
-    public class DependencyAttributeStruct
-    {
-        public int SelectedAttributeID;
-
-        public string ClassID = "";
-
-        public string SelectedValue = "";
-
-        public DependencyAttributeValue[] AttributeValues = new DependencyAttributeValue[0];
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Classification/2015-03/Classification")]
-    public class DependencyAttributeValue
-    {
-        public int AttributeID;
-
-        public string Value = "";
-    }
-
-    /// <summary>
-    /// SelectedKeys is a separate string array next to the definition; nothing here ties it to the
-    /// entries of that definition.
-    /// </summary>
-    [XMLNamespace("http://garsato.com/Schemas/Classification/2015-03/Classification")]
-    public class DependencyKeyLOVDescriptor
-    {
-        public int AttributeID;
-
-        public KeyLOVDefinition2 KeyLOVDefinition = new KeyLOVDefinition2();
-
-        public string[] SelectedKeys = new string[0];
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Classification/2015-03/Classification")]
-    public class GetDependencyKeyLOVsResponse
-    {
-        public ServiceData ServiceData;
-
-        /// <summary>
-        /// Derived KeyLOV
-        /// <summary> */
-        public DependencyKeyLOVDescriptor[] DependencyKeyLOVs = new DependencyKeyLOVDescriptor[0];
-    }
+	/// <summary>
+	/// Interface for the namespace http://garsato.com/Schemas/Classification/2015-03/Classification
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Classification/2015-03/Classification")]
+	public interface Classification
+	{
+		/// <summary>
+		/// The parameter has the same name as its element type. The inputs describe dependencies
+		/// between attributes, and the key lists returned follow from them.
+		/// </summary>
+		GetDependencyKeyLOVsResponse GetKeyLOVsForDependentAttributes(DependencyAttributeStruct[] DependencyAttributeStruct);
+	}
 }

@@ -1,50 +1,32 @@
-using System;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
-
+using Garsato.Services.Strong.Manufacturing._2008_12.IPAManagement;
 namespace Garsato.Services.Strong.Manufacturing._2008_12.IPAManagement
 {
-    /// <summary>
-    /// The scope comes back as generic ModelObjects. Callers cast them to the concrete line type
-    /// they need.
-    /// </summary>
-    [XMLNamespace( "http://garsato.com/Schemas/Manufacturing/2008-12/IPAManagement" )]
-    public class IPAManagementGenerateSearchScopeResponse
+    [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2008-12/IPAManagement")]
+    public interface IPAManagement
     {
-        public  Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public  Garsato.Soa.Client.Model.ModelObject[] Bomlines = new Garsato.Soa.Client.Model.ModelObject[0];
-    }
-
-    [XMLNamespace( "http://garsato.com/Schemas/Manufacturing/2008-12/IPAManagement" )]
-    public class IPAManagementGetFilteredIPAResponse
-    {
-        public  Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public  Garsato.Soa.Client.Model.ModelObject[] FilteredIPAs = new Garsato.Soa.Client.Model.ModelObject[0];
-    }
-
-    /// <summary>
-    /// Process is the owner the search result is saved against, and Name labels the saved result.
-    /// </summary>
-    [XMLNamespace( "http://garsato.com/Schemas/Manufacturing/2008-12/IPAManagement" )]
-    public class IPAManagementSaveSearchResultInput
-    {
-        public  Garsato.Soa.Client.Model.ModelObject Process = null;
-        public  Garsato.Soa.Client.Model.ModelObject[] SearchResultList = new Garsato.Soa.Client.Model.ModelObject[0];
-        public  String Name = "";
-    }
-
-    [XMLNamespace( "http://garsato.com/Schemas/Manufacturing/2008-12/IPAManagement" )]
-    public class IPAManagementSaveSearchResultResponse
-    {
-        public  Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public  Garsato.Soa.Client.Model.ModelObject FilteredIPA = null;
-        public  Garsato.Soa.Client.Model.ModelObject FilteredIPARoot = null;
         /// <summary>
-        /// Objects from SearchResultList that were not kept. The array is empty when every object
-        /// was accepted.
+        /// The method name's casing is kept as it stands; changing it would change the operation
+        /// being called.
         /// </summary>
-        public  Garsato.Soa.Client.Model.ModelObject[] RejectedList = new Garsato.Soa.Client.Model.ModelObject[0];
+        ServiceData DeletefilteredIPA(ModelObject[] Processes);
+
+        /// <summary>
+        /// Builds the search scope for each process passed in.
+        /// </summary>
+        IPAManagementGenerateSearchScopeResponse GenerateSearchScope(ModelObject[] Processes);
+
+        IPAManagementGetFilteredIPAResponse GetFilteredIPA(ModelObject[] Processes);
+
+        /// <summary>
+        /// Each input entry holds one search result to save.
+        /// </summary>
+        IPAManagementSaveSearchResultResponse SaveSearchResult(IPAManagementSaveSearchResultInput[] Input);
     }
 }

@@ -1,113 +1,32 @@
-using System;
-
-
-using System.Xml.Serialization;
-
-using Garsato.Soa.Exceptions;
-using Garsato.Soa.Internal.Client;
-using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
-
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Services.Strong.Manufacturing._2010_09.TimeManagement;
 namespace Garsato.Services.Strong.Manufacturing._2010_09.TimeManagement
 {
-      /// <summary>
-      /// The "Ex" variant of the critical-path reply; its fields match the 2009_10 Model version
-      /// but it lives in a separate schema namespace.
-      /// </summary>
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2010-09/TimeManagement")]
-      public class CalculateCriticalPathResponseEx
-      {
-      
+    [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2010-09/TimeManagement")]
+    public interface TimeManagement
+    {
+        /// <summary>
+        /// ProcessLeafNodes controls whether leaf nodes are included when the path is worked out.
+        /// </summary>
+        CalculateCriticalPathResponseEx CalculateCriticalPathEx(ModelObject[] Roots, bool ProcessLeafNodes);
 
-            public ServiceData ServiceData = null;
-    
-      
+        GetActivityTimesResponse GetActivityTimes(ModelObject[] RootNodes);
 
+        /// <summary>
+        /// Precedence orders the values. StopLevel limits how far the fill goes, and
+        /// PropagateZeroValues controls whether zero values are passed on.
+        /// </summary>
+        ServiceData PopulateAllocatedTimeProperties(ModelObject[] RootNodes, bool PropagateZeroValues, int StopLevel, string[] Precedence);
 
-
-            public CalculateCriticalPathResultEx[] Results = new CalculateCriticalPathResultEx[]{};
-    
-      
-
-
-
-      }
-
-
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2010-09/TimeManagement")]
-      public class CalculateCriticalPathResultEx
-      {
-      
-
-
-
-            /// <summary>
-            /// Defaults to 0.0, so a result that the reply never filled cannot be told apart from a
-            /// zero-length path.
-            /// </summary>
-            public double Duration = 0.0;
-    
-      
-
-            public ModelObject Object = null;
-    
-      
-
-
-
-            /// <summary>
-            /// The components of the critical path for Object; empty when no path was found.
-            /// </summary>
-            public ModelObject[] Components = new ModelObject[]{};
-    
-      
-
-
-
-      }
-
-
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2010-09/TimeManagement")]
-      public class GetActivityTimesResponse
-      {
-      
-
-            public ServiceData ServiceData = null;
-    
-      
-
-
-
-            public GetActivityTimesResult[] Results = new GetActivityTimesResult[]{};
-    
-      
-
-
-
-      }
-
-
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2010-09/TimeManagement")]
-      public class GetActivityTimesResult
-      {
-      
-
-            public ModelObject RootNode = null;
-    
-      
-
-            /// <summary>
-            /// The attribute tells the parser that keys are strings and values are doubles; because
-            /// Hashtable is untyped, cast each value to double when reading it.
-            /// </summary>
-            [ParameterTypes(KeyType = typeof(System.String), ValueType = typeof(System.Double))]
-            public System.Collections.Hashtable TimePerCategoryMap = new System.Collections.Hashtable();
-    
-      
-
-
-
-      }
-
+        /// <summary>
+        /// FieldNames chooses which time properties get updated on each root.
+        /// </summary>
+        ServiceData UpdateTimeManagementProperties(ModelObject[] RootNodes, string[] FieldNames);
+    }
 }

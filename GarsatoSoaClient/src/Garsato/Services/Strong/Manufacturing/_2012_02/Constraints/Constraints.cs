@@ -1,57 +1,21 @@
-using System.Xml.Serialization;
-
-using Garsato.Soa.Exceptions;
-using Garsato.Soa.Internal.Client;
-using Garsato.Soa.Internal.Client.Parse;
-using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Client.Model;
 
 namespace Garsato.Services.Strong.Manufacturing._2012_02.Constraints
 {
-      /// <summary>
-      /// Reply to an area-assignment check; the service errors live in ServiceData, while Results
-      /// holds one entry per checked input.
-      /// </summary>
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2012-02/Constraints")]
-      public class ValidateProcessAreaAssignmentsResponse
-      {
-      
-
-            public ServiceData ServiceData = null;
-    
-      
-
-
-
-            /// <summary>
-            /// Starts as an empty array, never null, so a reply with no results still iterates
-            /// without a null check.
-            /// </summary>
-            public ValidateProcessAreaAssignmentsResult[] Results = new ValidateProcessAreaAssignmentsResult[]{};
-    
-      
-
-
-
-      }
-
-
-      [XMLNamespace("http://garsato.com/Schemas/Manufacturing/2012-02/Constraints")]
-      public class ValidateProcessAreaAssignmentsResult
-      {
-      
-
-
-
-            /// <summary>
-            /// An empty array means no errors were reported for this result.
-            /// </summary>
-            public ValidateProcessAreaAssignmentsError[] Errors = new ValidateProcessAreaAssignmentsError[]{};
-    
-      
-
-
-
-      }
-
+    /// <summary>
+    /// The namespace string ties this contract to the 2012-02 Constraints schema, so it must stay
+    /// identical to the schema's namespace for requests and responses to match.
+    /// </summary>
+    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Manufacturing/2012-02/Constraints")]
+    public interface Constraints
+    {
+        /// <summary>
+        /// Each method takes an array of inputs, so several requests travel in one service call.
+        /// </summary>
+        GetPrecedenceConstraintPathsResponse GetPrecedenceConstraintPaths(GetPrecedenceConstraintPathsInputs[] InputData);
+        GetPrecedenceConstraintsResponse GetPrecedenceConstraints(GetPrecedenceConstraintsIn[] InputData);
+        ValidateConstraintConsistencyResponse ValidateConstraintConsistency(ValidateConstraintConsistencyInputs[] InputData);
+        ValidateProcessAreaAssignmentsResponse ValidateProcessAreaAssignments(ValidateProcessAreaAssignmentsInputs[] InputData);
+    }
 }

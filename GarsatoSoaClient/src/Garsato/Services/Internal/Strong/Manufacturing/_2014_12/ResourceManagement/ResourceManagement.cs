@@ -1,80 +1,31 @@
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
-using Garsato.Soa.Common;
-using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
 using Garsato.Soa.Internal.Client.Model;
-using MFGRESOURCESTRONG = Garsato.Services.Internal.Strong.Manufacturing._2014_12.ResourceManagement;
-
+using Garsato.Soa.Internal.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Services.Internal.Strong.Manufacturing._2014_12.ResourceManagement;
 namespace Garsato.Services.Internal.Strong.Manufacturing._2014_12.ResourceManagement
 {
-///<summary>
-///Holds the attachment catalog information
-///</summary>
-[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2014-12/ResourceManagement")]
-public class CatalogInfo2
-{
-///<summary>
-///Defines the vendor name
-///</summary>
-public string VendorName = "";
-///<summary>
-///Defines the vendor acronym
-///</summary>
-public string VendorAcronym = "";
-///<summary>
-///Defines the vendor vatalog version
-///</summary>
-public string VendorCatalogVersion = "";
-///<summary>
-///Defines the vendor catalog language
-///</summary>
-public string VendorCatalogLanguage = "";
-///<summary>
-///Defines the vendor catalog description
-///</summary>
-public string VendorCatalogDescription = "";
-///<summary>
-///Defines the vendor catalog shot description
-///</summary>
-public string VendorCatalogShortDescription = "";
-///<summary>
-///Defines the vendor catalog ID
-///</summary>
-public string VendorCatalogId = "";
-///<summary>
-///Defines the vendor catalog root class ID
-///</summary>
-public string VendorCatalogRootClassId = "";
-///<summary>
-///Defines the vendor catalog dir
-///</summary>
-public string VendorCatalogRootDir = "";
-///<summary>
-///Defines the gtc package creation date
-///</summary>
-public string GtcPackageCreationDate = "";
-///<summary>
-///Defines the gtc basic heirarchy version
-///</summary>
-public string GtcHierarchyVersion = "";
-///<summary>
-///Defines the gtc package id
-///</summary>
-public string GtcPackageId = "";
-}
-/// <summary>
-/// The <c>getVendorCatalogInfo2</c> operation returns catalog information for the provided ItemRevisions.
-///  </summary>
-[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2014-12/ResourceManagement")]
-public class GetVendorCatalogInfo2Response
-{
-///<summary>
-///Returned in case of error or partial error. Only matched properties are returned here.
-///</summary>
-public Garsato.Soa.Client.Model.ServiceData ServiceData;
-///<summary>
-///Defines the catalog information per input ItemRevision.
-///</summary>
-public CatalogInfo2[] CatalogInfo = new CatalogInfo2[0];
-}
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Manufacturing/2014-12/ResourceManagement")]
+    public interface ResourceManagement
+    {
+        /// <summary>
+        /// The response type comes from the public 2013_12 namespace, so this internal version
+        /// returns the same shape as that one.
+        /// </summary>
+        Garsato.Services.Strong.Manufacturing._2013_12.ResourceManagement.GetStepP21FileCountsResponse GetStepP21FileCounts2(string[] ClassIds, string[] CatalogRootDirectories);
+
+        /// <summary>
+        /// CatalogTypes is an int, which leaves room for more than two catalog type values.
+        /// </summary>
+        GetVendorCatalogInfo2Response GetVendorCatalogInfo2(int CatalogTypes);
+
+        /// <summary>
+        /// Also reuses the public 2013_12 response type. ImportOptions is passed to the service as
+        /// an int.
+        /// </summary>
+        Garsato.Services.Strong.Manufacturing._2013_12.ResourceManagement.ImportStepP21FilesResponse ImportStepP21Files2(string ClassId, string CatalogRootDirectory, int ImportOptions);
+    }
 }
