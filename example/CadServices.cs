@@ -1,4 +1,4 @@
-// Job 5: the Cad AppSessionManagement and StructureManagement services and the internal Cad
+// The Cad AppSessionManagement and StructureManagement services and the internal Cad
 // StructureManagement and DataManagement services through their REST stubs, against the stand-in
 // product-data server; a server error comes back as a thrown ServiceException.
 using System;

@@ -1,4 +1,4 @@
-// Job 3: the public and internal Classification services through their REST stubs, against the
+// The public and internal Classification services through their REST stubs, against the
 // stand-in product-data server; a server error comes back as a thrown ServiceException.
 using System;
 using System.Collections;

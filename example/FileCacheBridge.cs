@@ -1,4 +1,4 @@
-// Job 9: the file-cache bridge (002) against the native stand-in stubs/NativeFileCache (libfccclient.so).
+// The file-cache bridge (ClientCache) against the native stand-in stubs/NativeFileCache (libfccclient.so).
 using System;
 using System.IO;
 using System.Runtime.InteropServices;

@@ -1,6 +1,6 @@
-// Job 7: the file-server client (012) against the stand-in file server: servers from a bootstrap
+// The file-server client (comgarsatofms) against the stand-in file server: servers from a bootstrap
 // server, a whole-file upload and download by ticket, a transfer, a rollback, the stream forms and
-// failover past a dead server; then (job 8's file-server side) a server that asks for sign-on.
+// failover past a dead server; then (the file-server side of sign-on) a server that asks for sign-on.
 using System;
 using System.IO;
 using System.Text;

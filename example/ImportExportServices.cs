@@ -1,4 +1,4 @@
-// Job 4: the public FileImportExport and the internal FileImportExport and L10NImportExport services
+// The public FileImportExport and the internal FileImportExport and L10NImportExport services
 // through their REST stubs, against the stand-in product-data server; a server error comes back as
 // a thrown ServiceException.
 using System;

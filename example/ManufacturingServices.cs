@@ -1,4 +1,4 @@
-// Job 6: the public and internal Manufacturing services through their REST stubs, against the
+// The public and internal Manufacturing services through their REST stubs, against the
 // stand-in product-data server; a server error comes back as a thrown ServiceException.
 using System;
 using Garsato.Schemas.Soa._2006_03.Exceptions;

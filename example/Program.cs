@@ -6,23 +6,23 @@ internal static partial class Program
 {
     private static void Main()
     {
-        Console.WriteLine("== job 1 tickets");
+        Console.WriteLine("== tickets");
         Tickets();
-        Console.WriteLine("== job 2 SOA connection and business objects");
+        Console.WriteLine("== SOA connection and business objects");
         SoaConnection();
-        Console.WriteLine("== job 3 classification services");
+        Console.WriteLine("== classification services");
         ClassificationServices();
-        Console.WriteLine("== job 4 import/export services");
+        Console.WriteLine("== import/export services");
         ImportExportServices();
-        Console.WriteLine("== job 5 cad services");
+        Console.WriteLine("== cad services");
         CadServices();
-        Console.WriteLine("== job 6 manufacturing services");
+        Console.WriteLine("== manufacturing services");
         ManufacturingServices();
-        Console.WriteLine("== job 7 file-server client");
+        Console.WriteLine("== file-server client");
         FileServerClient();
-        Console.WriteLine("== job 8 sign-on");
+        Console.WriteLine("== sign-on");
         SignOn();
-        Console.WriteLine("== job 9 file-cache bridge");
+        Console.WriteLine("== file-cache bridge");
         FileCacheBridge();
     }
 

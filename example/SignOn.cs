@@ -1,6 +1,6 @@
-// Job 8, sign-on (parts 015 and 016): a client session through the session agent, the same through
-// 016's NetBindingLoader, the session cache file, and an application session at the identity
-// service. The stand-ins (stubs/SignOn) run in-process on 127.0.0.1.
+// Sign-on (comgarsato and GarsatoNetTcSSProxyClient): a client session through the session agent,
+// the same through NetBindingLoader, the session cache file, and an application session at the
+// identity service. The stand-ins (stubs/SignOn) run in-process on 127.0.0.1.
 using System;
 using System.Collections.Generic;
 using com.garsato._ss.client.session;

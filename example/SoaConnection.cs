@@ -1,4 +1,4 @@
-// Job 2: a Connection with the REST binding to the stand-in product-data server; an operation's
+// A Connection with the REST binding to the stand-in product-data server; an operation's
 // reply gives its business objects as their strong classes, whose getters read the loaded properties.
 using System;
 using Garsato.Soa;

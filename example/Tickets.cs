@@ -1,4 +1,4 @@
-// Job 1: a ticket generated with a key, parsed back through the factory, its hash checked.
+// A ticket generated with a key, parsed back through the factory, its hash checked.
 using System;
 using System.Collections.Generic;
 using com.garsato.fms.ticket;

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Garsato.FMS.FCCProxy.ClientCache;
 using Xunit;
 
-// Job 9: the file-cache bridge (002) against the native stand-in stubs/NativeFileCache.
+// The file-cache bridge (ClientCache) against the native stand-in stubs/NativeFileCache.
 public class FileCacheTests : IDisposable
 {
     private readonly string dir = Directory.CreateTempSubdirectory("fcc").FullName;

@@ -1,4 +1,4 @@
-// Job 7 (012 file-server client) against the stand-in file server of stubs/FileServer.
+// The file-server client (comgarsatofms) against the stand-in file server of stubs/FileServer.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -127,7 +127,7 @@ public class FileServerTests : IDisposable
         Assert.Equal(data, down.ToArray());
     }
 
-    // Job 8, the file server's side: a 401 with the sign-on headers makes the client fetch an SSO
+    // Sign-on, the file server's side: a 401 with the sign-on headers makes the client fetch an SSO
     // token from the session agent and retry with it; with no sign-on session the retry is refused
     // and an AuthenticationException comes back, with no failover.
     [Theory]

@@ -1,4 +1,4 @@
-// Job 8, sign-on (parts 015 and 016), against the stand-ins of stubs/SignOn: the identity service
+// Sign-on (comgarsato and GarsatoNetTcSSProxyClient), against the stand-ins of stubs/SignOn: the identity service
 // (one per test) and the process's session agent.
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ public class TicketTests
 {
     private static byte[] Key(int n) => Enumerable.Range(1, n).Select(i => (byte)(i * 7)).ToArray();
 
-    // Job 1: each kind generated with a key parses back through the factory with its fields,
+    // Each kind generated with a key parses back through the factory with its fields,
     // its hash validates and a changed ticket is refused; too short or unknown version gives null.
     [Fact]
     public void EachKindRoundTripsThroughFactoryAndHashValidates()

@@ -1,6 +1,6 @@
 // Stand-in for a file server (FSC), which can't be had here: a small working replacement.
 // HTTP/1.1 on 127.0.0.1 (port 0 = a free one), one request a connection. It keeps real files
-// under a root folder at <volume>/<relative path> of each ticket (parsed with 011's
+// under a root folder at <volume>/<relative path> of each ticket (parsed with comgarsatofmsticket's
 // FMSV1TicketFactory):
 //   GET /mapClientIPToFSCs?client=..  -> its own address
 //   GET / with X-Ticket               -> the file (X-Digest asks for xport.digest/xport.size in

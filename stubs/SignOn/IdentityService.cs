@@ -1,5 +1,5 @@
 // Stands in for the sign-on identity service (a sign-in service: plain stand-in). It answers the
-// XML-RPC calls of part 015's SSOAppSession over HTTP at <Url>xmlrpc/ and keeps the users (password,
+// XML-RPC calls of comgarsato's SSOAppSession over HTTP at <Url>xmlrpc/ and keeps the users (password,
 // locale, attributes), the known application ids, the sessions under their handles and the
 // application tokens it issued. The session agent stand-in logs its users in here.
 using System;

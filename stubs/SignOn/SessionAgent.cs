@@ -1,5 +1,5 @@
 // Stands in for the sign-on session agent (a sign-in service: plain stand-in): the user's program
-// that holds the sign-on sessions, one per login URL. It answers part 015's SessionAgentClientSession
+// that holds the sign-on sessions, one per login URL. It answers comgarsato's SessionAgentClientSession
 // (server key first) and ClientSession (session key only) over XML-RPC on a loopback socket, announces
 // its port and key in the file that SessionInfo reads (<OsUtil agent work folder>\SessionAgentPort),
 // and writes each session to the session cache through SessionData, as the agent does. One agent

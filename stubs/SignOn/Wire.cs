@@ -1,4 +1,4 @@
-// Stand-in helper (for the sign-on stand-ins): the XML-RPC that part 015's XmlRpcRequest writes and
+// Stand-in helper (for the sign-on stand-ins): the XML-RPC that comgarsato's XmlRpcRequest writes and
 // its XmlRpcResponse reads. Plain XML-RPC, plus: a struct or array may carry a type attribute that
 // names what it holds (SSOAppToken, HttpCookieToken, SSOLoginStatus, SSOSessionInfo, Locale,
 // SSOLoginInput, SSOStringHashtable; arrays of SSOToken or HttpCookieToken), a reply may have several
