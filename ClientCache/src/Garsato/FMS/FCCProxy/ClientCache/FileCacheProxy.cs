@@ -148,12 +148,12 @@ namespace Garsato.FMS.FCCProxy.ClientCache
         }
 
         /// <summary>
-        /// Invoked from native code during a download; tempObject must be the IntPtr of a live
+        /// Invoked from native code during a download; cbArgsHandle must be the IntPtr of a live
         /// GCHandle whose target is a CallBackArgs, or the cast fails.
         /// </summary>
-        private unsafe int LocalCallback(sbyte* UID, void* tempObject, Int64 bytesDownloaded, Int64 bytesFileSize, int* continueDownload)
+        private unsafe int LocalCallback(sbyte* UID, void* cbArgsHandle, Int64 bytesDownloaded, Int64 bytesFileSize, int* continueDownload)
         {
-            IntPtr handle = new IntPtr(tempObject);
+            IntPtr handle = new IntPtr(cbArgsHandle);
             GCHandle gch = GCHandle.FromIntPtr(handle);
             CallBackArgs cbArgs = (CallBackArgs)gch.Target;
 

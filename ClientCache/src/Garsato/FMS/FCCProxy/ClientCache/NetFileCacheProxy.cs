@@ -144,10 +144,10 @@ namespace Garsato.FMS.FCCProxy.ClientCache
         /// </summary>
         private void DestroyProxy()
         {
-            var x = InteropProxy;
-            if (x != null)
+            var proxy = InteropProxy;
+            if (proxy != null)
             {
-                x.Term();
+                proxy.Term();
                 InteropProxy = null;
             }
         }
