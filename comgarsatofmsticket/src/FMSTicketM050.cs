@@ -272,9 +272,9 @@ namespace com.garsato.fms.ticket
 		override protected void ExtractApplicationTicketFields()
 		{
 			FileGUID = ExtractFixedField(FILE_GUID_FIELD_NAME, FILE_GUID_SIZE);
-			string docachestr = ExtractFixedField(DO_NOT_CACHE_FIELD_NAME, DO_NOT_CACHE_SIZE);
+			string donotcachestr = ExtractFixedField(DO_NOT_CACHE_FIELD_NAME, DO_NOT_CACHE_SIZE);
 			// Only an exact "T" sets DoNotCache.
-			if ("T".Equals(docachestr))
+			if ("T".Equals(donotcachestr))
 			{
 				DoNotCache = true;
 			}

@@ -220,13 +220,13 @@ namespace com.garsato.fms.ticket
 				ticketMarked = blankEscapes(optionString, OPTIONS_FIELD_SEP_CHAR, OPTIONS_ESCAPE_CHAR);
 				// The '=' is looked for in the marked copy so an escaped '=' inside a name does
 				// not split it.
-				int defixix = ticketMarked.IndexOf(OPTIONS_DEFINITION_CHAR);
+				int defix = ticketMarked.IndexOf(OPTIONS_DEFINITION_CHAR);
 
 				// need to use escapes to parse values into fields
-				if (defixix >= 0)
+				if (defix >= 0)
 				{
-					string optionName = unescapeString(optionString.Substring(0, defixix), OPTIONS_ESCAPE_CHAR);
-					string optionValue = unescapeString(optionString.Substring(defixix + 1), OPTIONS_ESCAPE_CHAR);
+					string optionName = unescapeString(optionString.Substring(0, defix), OPTIONS_ESCAPE_CHAR);
+					string optionValue = unescapeString(optionString.Substring(defix + 1), OPTIONS_ESCAPE_CHAR);
 
 					// duplicates are overridden
 				   ticketOptionsList.Remove(optionName);

@@ -874,18 +874,18 @@ namespace com.garsato.fms.ticket.ticketinternal
             char[] plainC = null;
             char[] plainD = null;
 
-            int nibbleHigh;
+            int byteValue;
             int location;
 
             location = 0;
             for (int i = 0; i < hextext.Length; i += 2)
             {
-                nibbleHigh = asHighNibble[(int)hextext[i]] | asLowNibble[(int)hextext[i + 1]];
-                if (nibbleHigh == int.MaxValue)
+                byteValue = asHighNibble[(int)hextext[i]] | asLowNibble[(int)hextext[i + 1]];
+                if (byteValue == int.MaxValue)
                 {
                     throw new System.ArgumentException("Invalid hex characters: " + (hextext[i]).ToString() + (hextext[i + 1]).ToString());
                 }
-                plaintext[location] = (char)nibbleHigh;
+                plaintext[location] = (char)byteValue;
                 location += 1;
             }
 
@@ -1380,17 +1380,17 @@ namespace com.garsato.fms.ticket.ticketinternal
                 char[] tempCryptoArray = RijndaelDecryption(rk_dec, nrounds, state);
 
                 // Convert the decrypted text back into codepoints
-                int nh;
+                int byteValue;
 
                 int location = 0;
                 for (int i = 0; i < tempCryptoArray.Length; i += 2)
                 {
-                    nh = asHighNibble[(int)tempCryptoArray[i]] | asLowNibble[(int)tempCryptoArray[i + 1]];
-                    if (nh == int.MaxValue)
+                    byteValue = asHighNibble[(int)tempCryptoArray[i]] | asLowNibble[(int)tempCryptoArray[i + 1]];
+                    if (byteValue == int.MaxValue)
                     {
                         throw new System.ArgumentException("Invalid hex characters: " + (tempCryptoArray[i]).ToString() + (tempCryptoArray[i + 1]).ToString());
                     }
-                    c[location] = (char)nh;
+                    c[location] = (char)byteValue;
                     location += 1;
                 }
 
@@ -1434,8 +1434,8 @@ namespace com.garsato.fms.ticket.ticketinternal
 
             SetKey(encryptionKey);
             string eHash = encodedTicketStr.Substring(0, 64);  //encryption is of 64 characters.
-            string eCiphered = URLUTF8Encoder.Decode(encodedTicketStr.Substring(64));
-            string computedHashStr = RijndaelEncrypt(MicrosoftMD5.GenMD5(eCiphered));
+            string ticketFields = URLUTF8Encoder.Decode(encodedTicketStr.Substring(64));
+            string computedHashStr = RijndaelEncrypt(MicrosoftMD5.GenMD5(ticketFields));
 
             return computedHashStr.Equals(eHash);
         }
