@@ -855,8 +855,8 @@ namespace com.garsato.fms.ticket.ticketinternal
             int hcharlocation = 0;
             for (int i2 = 0; i2 < 16; i2++, hcharlocation += 2)
             {
-                hchar[hcharlocation] = hexChar[(int)(((int)(b[i2]) & 0xF0) >> 4)];
-                hchar[hcharlocation + 1] = hexChar[(int)((int)(b[i2]) & 0x0F)];
+                hchar[hcharlocation] = hexChar[((int)(b[i2]) & 0xF0) >> 4];
+                hchar[hcharlocation + 1] = hexChar[(int)(b[i2]) & 0x0F];
 
             }
 
@@ -1276,8 +1276,8 @@ namespace com.garsato.fms.ticket.ticketinternal
             int hcharlocation = 0;
             for (int i = 0; i < b.Length; i++)
             {
-                hchar[hcharlocation] = hexChar[(int)(((int)(b[i]) & 0xF0) >> 4)];
-                hchar[hcharlocation + 1] = hexChar[(int)((int)(b[i]) & 0x0F)];
+                hchar[hcharlocation] = hexChar[((int)(b[i]) & 0xF0) >> 4];
+                hchar[hcharlocation + 1] = hexChar[(int)(b[i]) & 0x0F];
                 hcharlocation += 2;
             }
 
@@ -1316,7 +1316,7 @@ namespace com.garsato.fms.ticket.ticketinternal
 
                 for (k = 0; k < state.Length;)
                 {
-                    state[k++] = (char)(s[j]);
+                    state[k++] = s[j];
                     j++;
                     if (j >= len)
                     {
