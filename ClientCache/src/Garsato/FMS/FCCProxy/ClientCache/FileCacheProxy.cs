@@ -65,8 +65,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // Copied to unmanaged UTF-16 because the native side reads a raw char pointer; freed
             // right after the call.
             IntPtr environmentWide = Marshal.StringToHGlobalUni(environmentUnicode);
-            char* t = (char*)environmentWide.ToPointer();
-            int retVal = Module1.FCC_SetEnvironmentWide(t);
+            int retVal = Module1.FCC_SetEnvironmentWide((char*)environmentWide.ToPointer());
             Marshal.FreeHGlobal(environmentWide);
             return retVal;
         }
@@ -76,8 +75,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // ANSI conversion: characters outside the system code page are replaced before the
             // native side sees them.
             IntPtr localePtr = Marshal.StringToHGlobalAnsi(locale);
-            sbyte* t = (sbyte*)localePtr.ToPointer();
-            int retVal = Module1.FCC_SetLocale(t);
+            int retVal = Module1.FCC_SetLocale((sbyte*)localePtr.ToPointer());
             Marshal.FreeHGlobal(localePtr);
             return retVal;
         }
