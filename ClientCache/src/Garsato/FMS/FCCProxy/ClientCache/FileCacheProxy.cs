@@ -65,8 +65,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // Copied to unmanaged UTF-16 because the native side reads a raw char pointer; freed
             // right after the call.
             IntPtr environmentWide = Marshal.StringToHGlobalUni(environmentUnicode);
-            char* t = (char*)environmentWide.ToPointer();
-            int retVal = Module1.FCC_SetEnvironmentWide(t);
+            int retVal = Module1.FCC_SetEnvironmentWide((char*)environmentWide.ToPointer());
             Marshal.FreeHGlobal(environmentWide);
             return retVal;
         }
@@ -76,8 +75,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // ANSI conversion: characters outside the system code page are replaced before the
             // native side sees them.
             IntPtr localePtr = Marshal.StringToHGlobalAnsi(locale);
-            sbyte* t = (sbyte*)localePtr.ToPointer();
-            int retVal = Module1.FCC_SetLocale(t);
+            int retVal = Module1.FCC_SetLocale((sbyte*)localePtr.ToPointer());
             Marshal.FreeHGlobal(localePtr);
             return retVal;
         }
@@ -148,12 +146,12 @@ namespace Garsato.FMS.FCCProxy.ClientCache
         }
 
         /// <summary>
-        /// Invoked from native code during a download; tempObject must be the IntPtr of a live
+        /// Invoked from native code during a download; cbArgsHandle must be the IntPtr of a live
         /// GCHandle whose target is a CallBackArgs, or the cast fails.
         /// </summary>
-        private unsafe int LocalCallback(sbyte* UID, void* tempObject, Int64 bytesDownloaded, Int64 bytesFileSize, int* continueDownload)
+        private unsafe int LocalCallback(sbyte* UID, void* cbArgsHandle, Int64 bytesDownloaded, Int64 bytesFileSize, int* continueDownload)
         {
-            IntPtr handle = new IntPtr(tempObject);
+            IntPtr handle = new IntPtr(cbArgsHandle);
             GCHandle gch = GCHandle.FromIntPtr(handle);
             CallBackArgs cbArgs = (CallBackArgs)gch.Target;
 
