@@ -100,22 +100,22 @@ namespace com.garsato.fms.util.userauthentication
 
 			String lLoginServiceUrl;
 
-			Header wwwAUrl = response.GetResponseHeader(FSCConstants.HTTP_RESP_SSO_LOGIN_SERVICE_KEY);
-			if (wwwAUrl == null || wwwAUrl.getValue().Length == 0)
+			Header loginServiceUrlHeader = response.GetResponseHeader(FSCConstants.HTTP_RESP_SSO_LOGIN_SERVICE_KEY);
+			if (loginServiceUrlHeader == null || loginServiceUrlHeader.getValue().Length == 0)
 			{
 				return null;
 			}
-			lLoginServiceUrl = wwwAUrl.getValue();
+			lLoginServiceUrl = loginServiceUrlHeader.getValue();
 
-			Header homePageUrl = response.GetResponseHeader(FSCConstants.HTTP_RESP_SSO_APP_ID_KEY);
-			if (homePageUrl == null || homePageUrl.getValue().Length == 0)
+			Header appIdHeader = response.GetResponseHeader(FSCConstants.HTTP_RESP_SSO_APP_ID_KEY);
+			if (appIdHeader == null || appIdHeader.getValue().Length == 0)
 			{
 				return null;
 			}
 
 			// The application id header supplies the first argument and the login service URL the
 			// second, matching the constructor order.
-			return new TcSSConfiguration(homePageUrl.getValue(), lLoginServiceUrl);
+			return new TcSSConfiguration(appIdHeader.getValue(), lLoginServiceUrl);
 		}
 	}
 }
