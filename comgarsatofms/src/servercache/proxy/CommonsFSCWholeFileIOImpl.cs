@@ -554,12 +554,12 @@ namespace com.garsato.fms.servercache.proxy
 
 				if (progressIndicator != null)
 				{
-					FSCException sfae = new FSCException(localizer, fscServerURI, FSCConstants.ERROR_USER_CANCEL_0.httpCode, FSCConstants.ERROR_USER_CANCEL_0.LocalizableMsg);
+					FSCException cancelException = new FSCException(localizer, fscServerURI, FSCConstants.ERROR_USER_CANCEL_0.httpCode, FSCConstants.ERROR_USER_CANCEL_0.LocalizableMsg);
 
-					sfae.ErrorCode = FSCConstants.ERROR_USER_CANCEL_0.errorCode;
-					sfae.ErrorIndex = 0;
+					cancelException.ErrorCode = FSCConstants.ERROR_USER_CANCEL_0.errorCode;
+					cancelException.ErrorIndex = 0;
 
-					filePart.SetProgressIndicator(progressIndicator, clientObject, fullPathToFile, statusMs, 0, 1, sfae);
+					filePart.SetProgressIndicator(progressIndicator, clientObject, fullPathToFile, statusMs, 0, 1, cancelException);
 				}
 
 				//  Add digest metadata part.
@@ -624,9 +624,9 @@ namespace com.garsato.fms.servercache.proxy
 
 					int resultCounter = 0;
 
-					String boundary = filePost.GetResponseHeader("Content-Type").getValue();
+					String contentType = filePost.GetResponseHeader("Content-Type").getValue();
 
-					FormDataInputStream fileUploadReceipt = new FormDataInputStream(filePost.GetResponseBodyAsStream(), boundary);
+					FormDataInputStream fileUploadReceipt = new FormDataInputStream(filePost.GetResponseBodyAsStream(), contentType);
 
 					while (fileUploadReceipt.GetNextFormData())
 					{
@@ -902,9 +902,9 @@ namespace com.garsato.fms.servercache.proxy
 
 					int resultCounter = 0;
 
-					string boundary = tixPost.GetResponseHeader("Content-Type").getValue();
+					string contentType = tixPost.GetResponseHeader("Content-Type").getValue();
 
-					FormDataInputStream fileUploadReceipt = new FormDataInputStream(tixPost.GetResponseBodyAsStream(), boundary);
+					FormDataInputStream fileUploadReceipt = new FormDataInputStream(tixPost.GetResponseBodyAsStream(), contentType);
 
 					while (fileUploadReceipt.GetNextFormData())
 					{
@@ -1212,10 +1212,10 @@ namespace com.garsato.fms.servercache.proxy
 				authConfig = null;
 				try
 				{
-					Stopwatch e1 = Stopwatch.StartNew();
+					Stopwatch executeStopWatch = Stopwatch.StartNew();
 					httpStatusCode = client.ExecuteMethod(getFile);
-					e1.Stop();
-					FSCConstants.Logger.Debug("CommonsFSCWholeFileIOImpl.SingleServerDownloader(): HttpClient.ExecuteMethod() ms: " + e1.ElapsedMilliseconds);
+					executeStopWatch.Stop();
+					FSCConstants.Logger.Debug("CommonsFSCWholeFileIOImpl.SingleServerDownloader(): HttpClient.ExecuteMethod() ms: " + executeStopWatch.ElapsedMilliseconds);
 				}
 				catch (System.ArgumentNullException ae)
 				{
@@ -1238,7 +1238,7 @@ namespace com.garsato.fms.servercache.proxy
 					Stream dataSource = getFile.GetResponseBodyAsStream();
 					CryptoStream cstream = null;
 					DigestFormat digest = null;
-					com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest md5 = null;
+					com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest messageDigest = null;
 					long expectedSize = -1;
 					Header metadataHead = null;
 					if (downloadDigestType != null)
@@ -1259,8 +1259,8 @@ namespace com.garsato.fms.servercache.proxy
 							try
 							{
 								digest = DigestFormat.parseOne(s);
-								md5 = com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest.GetInstance(digest.Algorithm);
-								cstream = new CryptoStream(dataSource, md5.AlgorithmProvider, CryptoStreamMode.Read);
+								messageDigest = com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest.GetInstance(digest.Algorithm);
+								cstream = new CryptoStream(dataSource, messageDigest.AlgorithmProvider, CryptoStreamMode.Read);
 								dataSource = cstream;
 							}
 							catch (Exception)
@@ -1384,12 +1384,12 @@ namespace com.garsato.fms.servercache.proxy
 						{
 							try
 							{
-								md5.AlgorithmProvider.TransformFinalBlock(new byte[0], 0, 0);
+								messageDigest.AlgorithmProvider.TransformFinalBlock(new byte[0], 0, 0);
 							}
 							catch (Exception)
 							{
 							}
-							MetadataUtil.CompareDigest(md5, digest);
+							MetadataUtil.CompareDigest(messageDigest, digest);
 							if (FSCConstants.Logger.IsInfoEnabled)
 							{
 								FSCConstants.Logger.Info("Digest verified on download!");
@@ -1512,9 +1512,9 @@ namespace com.garsato.fms.servercache.proxy
 			}
 		}
 
-		private void handleAuthenticationResponse(HttpMethodBase getmethod)
+		private void handleAuthenticationResponse(HttpMethodBase method)
 		{
-			authConfig = NetAuthenticationUtil.processUserAuthenticationResponse(getmethod);
+			authConfig = NetAuthenticationUtil.processUserAuthenticationResponse(method);
 			if (authConfig != null)
 			{
 				// FSC requests user authentication
@@ -1782,9 +1782,9 @@ namespace com.garsato.fms.servercache.proxy
 					}
 					int resultCounter = 0;
 
-					string boundary = tixPost.GetResponseHeader("Content-Type").getValue();
+					string contentType = tixPost.GetResponseHeader("Content-Type").getValue();
 
-					FormDataInputStream fileUploadReceipt = new FormDataInputStream(tixPost.GetResponseBodyAsStream(), boundary);
+					FormDataInputStream fileUploadReceipt = new FormDataInputStream(tixPost.GetResponseBodyAsStream(), contentType);
 
 					while (fileUploadReceipt.GetNextFormData())
 					{
@@ -2345,9 +2345,9 @@ namespace com.garsato.fms.servercache.proxy
 						FSCConstants.Logger.Info("Upload HTTP status OK.");
 					}
 
-					string boundary = filePost.GetResponseHeader("Content-Type").getValue();
+					string contentType = filePost.GetResponseHeader("Content-Type").getValue();
 
-					FormDataInputStream fileUploadReceipt = new FormDataInputStream(filePost.GetResponseBodyAsStream(), boundary);
+					FormDataInputStream fileUploadReceipt = new FormDataInputStream(filePost.GetResponseBodyAsStream(), contentType);
 
 					if (fileUploadReceipt.GetNextFormData())
 					{
@@ -2498,7 +2498,7 @@ namespace com.garsato.fms.servercache.proxy
 
 						CryptoStream cstream = null;
 						DigestFormat digest = null;
-						com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest md5 = null;
+						com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest messageDigest = null;
 						long expectedSize = -1;
 						Header metadataHead = null;
 						if (downloadDigestType != null)
@@ -2519,8 +2519,8 @@ namespace com.garsato.fms.servercache.proxy
 								try
 								{
 									digest = DigestFormat.parseOne(s);
-									md5 = com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest.GetInstance(digest.Algorithm);
-									cstream = new CryptoStream(dataSource, md5.AlgorithmProvider, CryptoStreamMode.Read);
+									messageDigest = com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.MessageDigest.GetInstance(digest.Algorithm);
+									cstream = new CryptoStream(dataSource, messageDigest.AlgorithmProvider, CryptoStreamMode.Read);
 									dataSource = cstream;
 								}
 								catch (Exception)
@@ -2560,7 +2560,7 @@ namespace com.garsato.fms.servercache.proxy
 							MetadataUtil.CompareExpectedSize(expectedSize, totalRead);
 							if (cstream != null) //we initialized digest checking
 							{
-								MetadataUtil.CompareDigest(md5, digest);
+								MetadataUtil.CompareDigest(messageDigest, digest);
 								if (FSCConstants.Logger.IsInfoEnabled)
 								{
 									FSCConstants.Logger.Info("Digest verified on download!");
