@@ -41,8 +41,8 @@ namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
         {
             base.SendDispositionHeader(outs);
 		    outs.Write(FMSFilePart.DISPOSITION_SIZE_PARAM_BYTES, 0, FMSFilePart.DISPOSITION_SIZE_PARAM_BYTES.Length);
-            byte[] dataLength = HttpConstants.utf8encoding.GetBytes(Convert.ToString(this.metadata.Length));
-            outs.Write(dataLength, 0, dataLength.Length);
+            byte[] sizeBytes = HttpConstants.utf8encoding.GetBytes(Convert.ToString(this.metadata.Length));
+            outs.Write(sizeBytes, 0, sizeBytes.Length);
 	    }
 
         protected override void SendData(Stream outs)
