@@ -14,8 +14,7 @@ namespace com.garsato.fms.servercache.proxy
 		/// </summary>
 		public static com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.HttpClient GetHttpClient(log4net.ILog logger)
 		{
-			com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.HttpClient HttpClient = new com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.HttpClient();
-			return HttpClient;
+			return new com.garsato.fms.servercache.proxy.HTTPCommonsEmulator.HttpClient();
 		}	
 	}
 }

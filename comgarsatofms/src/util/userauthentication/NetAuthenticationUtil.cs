@@ -48,8 +48,7 @@ namespace com.garsato.fms.util.userauthentication
 		{
 			String msg = "Authentication required for request.";
 			FSCErrorInfo1 lErrorInfo = FSCConstants.ERROR_AUTHENTICATION_REQUIRED;
-			String locale = "";
-			lErrorInfo.GetLocalizableMsg(locale);
+			lErrorInfo.GetLocalizableMsg("");
 			throw new AuthenticationException(HttpConstants.Localizer, null, "", lErrorInfo.httpCode, msg) { ErrorCode = lErrorInfo.errorCode };
 		}
 

@@ -130,8 +130,7 @@ namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
             }
 
             String headerval = this.response.GetResponseHeader(headerName);
-            Header header = new Header(headerName, headerval);
-            return header;
+            return new Header(headerName, headerval);
         }
 
         public String GetResponseCharSet()
@@ -276,8 +275,7 @@ namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
 
         public void AddRequestHeader(String param, String val)
         {
-            Header header = new Header(param, val);
-            AddRequestHeader(header);
+            AddRequestHeader(new Header(param, val));
         }
 
         /// <summary>
