@@ -4,7 +4,7 @@ namespace com.garsato.ss
 {
     /// <summary>
     /// The base of the sign-on exceptions. A service fault arrives as one of these, by its type
-    /// name, and 016's CSSO* wrappers carry them as their InnerException.
+    /// name, and the CSSO* wrappers of GarsatoNetTcSSProxyClient carry them as their InnerException.
     /// </summary>
     public class SSOException : Exception
     {

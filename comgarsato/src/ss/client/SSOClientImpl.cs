@@ -5,9 +5,9 @@ using Garsato.Net.TcSSProxy.Client;
 namespace com.garsato.ss.client
 {
     /// <summary>
-    /// The ISSOClient that 016's NetBindingLoader creates for a login URL: it gives the session
+    /// The ISSOClient that NetBindingLoader creates for a login URL: it gives the session
     /// that the session agent holds for that URL. This is also the wrapping layer: a sign-on
-    /// exception leaves the 016 interfaces inside its CSSO* wrapper.
+    /// exception leaves the GarsatoNetTcSSProxyClient interfaces inside its CSSO* wrapper.
     /// </summary>
     public class SSOClientImpl : ISSOClient
     {

@@ -38,7 +38,7 @@ namespace com.garsato.ss.server
     */
     public sealed class SSOAppSession : ISSOAppSession
     {
-        // ISSOAppSession, the interface 016's NetBindingLoader hands out: the same calls, sign-on
+        // ISSOAppSession, the interface NetBindingLoader hands out: the same calls, sign-on
         // exceptions wrapped (getSessionHandle and logout serve it as they are).
         ISSOLoginInput ISSOAppSession.getLoginInput() => getLoginInput();
         ISSOToken[] ISSOAppSession.generateSSOTokens(String targetAppId) => SSOClientImpl.call(() => generateSSOTokens(targetAppId));

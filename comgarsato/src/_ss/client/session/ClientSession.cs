@@ -295,7 +295,7 @@ namespace com.garsato._ss.client.session
 
 		}
 
-		// ISSOSession, the interface 016 hands out: the same calls, sign-on exceptions wrapped.
+		// ISSOSession, the interface GarsatoNetTcSSProxyClient hands out: the same calls, sign-on exceptions wrapped.
 		ISSOToken[] ISSOSession.generateSSOTokens(String appID) => SSOClientImpl.call(() => generateSSOTokens(appID));
 		ISSOToken[] ISSOSession.generateSSOTokens(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOTokens(appID, pseudoAppID));
 		ISSOAppToken ISSOSession.generateSSOAppToken(String appID) => SSOClientImpl.call(() => generateSSOAppToken(appID));

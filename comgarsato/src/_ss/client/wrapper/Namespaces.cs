@@ -1,4 +1,4 @@
-// Namespaces that using-directives of this part name and that hold nothing that is used.
+// Namespaces that using-directives of Garsato_SSO64 name and that hold nothing that is used.
 namespace com.garsato._ss.client.wrapper
 {
 }
