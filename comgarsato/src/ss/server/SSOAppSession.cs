@@ -1116,7 +1116,7 @@ namespace com.garsato.ss.server
             {
                 lock (handleMap.SyncRoot)
                 {
-                    handleMap.Remove((Object)(mappId + mappHandle));
+                    handleMap.Remove(mappId + mappHandle);
                 }
             }
         }

@@ -236,7 +236,7 @@ namespace com.garsato._ss.client.session
 				ArrayList alparams = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList(3));
 				alparams.Add(mSessionInfo.getSessionKey());
 				// The second parameter carries the requested debug flag after the session key.
-				alparams.Add((System.Boolean) debugMode); //its okay to autobox
+				alparams.Add(debugMode); //its okay to autobox
 				
 				XmlRpcRequest xmlrpcRequest = new XmlRpcRequest("setDebugMode", alparams);
 				

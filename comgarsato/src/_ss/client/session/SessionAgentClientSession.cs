@@ -412,7 +412,7 @@ namespace com.garsato._ss.client.session
                 }
                 // Each element is checked first, so a bad entry produces a clear message instead
                 // of a failed array cast.
-                for (int i = (int)returnArray.Length, ii = 0; ii < i; ii++)
+                for (int i = returnArray.Length, ii = 0; ii < i; ii++)
                 {
                     Object returnValueItem = returnArray.GetValue(ii);
                     if (returnValueItem == null)

@@ -89,7 +89,7 @@ namespace com.garsato._ss.client.session
                         clientConn = serverSocket.AcceptTcpClient();
                         NetworkStream ns = clientConn.GetStream();
                         byte[] readBuf = new byte[clientConn.ReceiveBufferSize];
-                        ns.Read(readBuf, 0, Convert.ToInt32(clientConn.ReceiveBufferSize));
+                        ns.Read(readBuf, 0, clientConn.ReceiveBufferSize);
                         if (readBuf[0] != 0)
                         {
                             throw new SSOSystemException("Unexpected value of " + readBuf[0] + " received from Session Agent");
