@@ -102,8 +102,7 @@ namespace com.garsato._ss.client.session
 					throw new SSOSystemException("ClientSession::isValid: invalid return type: " + ret.GetType().FullName);
 				}
 				
-				bool ret_bool = (Boolean) ret;
-				isvalid = ret_bool; //its okay to autobox
+				isvalid = (Boolean) ret; //its okay to autobox
 				
 			}
 			catch (XMLParseException xmlpe)
@@ -135,9 +134,7 @@ namespace com.garsato._ss.client.session
 			}
 			
 			
-			System.String message = "IsAlive value is " + isvalid;
-			
-			OsUtil.info(message);
+			OsUtil.info("IsAlive value is " + isvalid);
 			return isvalid;
 		}
 		
