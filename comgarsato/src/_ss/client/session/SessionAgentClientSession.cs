@@ -121,10 +121,10 @@ namespace com.garsato._ss.client.session
                 ArrayList param = ArrayList.Synchronized(new ArrayList(3));
                 param.Add(mSessionInfo.getServerKey());
                 param.Add(mSessionInfo.getLoginURL());
-                XmlRpcRequest isAliveCall =
+                XmlRpcRequest getSessionCall =
                     new XmlRpcRequest("getSession", param);
 
-                sb.sendXmlRpcRequest(isAliveCall);
+                sb.sendXmlRpcRequest(getSessionCall);
 
                 XmlRpcResponse response = sb.getXmlRpcResponse();
 
@@ -280,10 +280,10 @@ namespace com.garsato._ss.client.session
                 param.Add(mSessionInfo.getSessionKey());
                 param.Add(debugMode);
 
-                XmlRpcRequest destroyCall =
+                XmlRpcRequest debugModeCall =
                     new XmlRpcRequest("setDebugMode", param);
 
-                sb.sendXmlRpcRequest(destroyCall);
+                sb.sendXmlRpcRequest(debugModeCall);
                 XmlRpcResponse response = sb.getXmlRpcResponse();
 
                 SSOException cause = (SSOException)response.getFault();
@@ -412,9 +412,9 @@ namespace com.garsato._ss.client.session
                 }
                 // Each element is checked first, so a bad entry produces a clear message instead
                 // of a failed array cast.
-                for (int i = returnArray.Length, ii = 0; ii < i; ii++)
+                for (int count = returnArray.Length, i = 0; i < count; i++)
                 {
-                    Object returnValueItem = returnArray.GetValue(ii);
+                    Object returnValueItem = returnArray.GetValue(i);
                     if (returnValueItem == null)
                     {
                         noException = false;
