@@ -113,20 +113,20 @@ namespace com.garsato.ss.server
                     wprmVals.Add(new ObjectWrapper(typeof(String), msessionHandle));
                     XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                    ArrayList modulesResponseList = invoke(request, WILL_NOT_BIND);
-                    if (modulesResponseList == null)
+                    ArrayList returnParameters = invoke(request, WILL_NOT_BIND);
+                    if (returnParameters == null)
                     {
                         throw new SSOSystemException("Communication failure with SSO Service.");
                     }
                     // GetType on a null element would throw here, so a null first return value
                     // surfaces as a NullReferenceException rather than an SSOSystemException.
-                    if (!typeof(String).Equals(modulesResponseList[0].GetType()))
+                    if (!typeof(String).Equals(returnParameters[0].GetType()))
                     {
                         throw new SSOSystemException("Received illegal return type: " +
-                            modulesResponseList[0].GetType().FullName);
+                            returnParameters[0].GetType().FullName);
                     }
 
-                    msessionHandle = (String)modulesResponseList[0];
+                    msessionHandle = (String)returnParameters[0];
                 }
                 // else, client provided a handle, no need to get a new one
 
@@ -342,8 +342,8 @@ namespace com.garsato.ss.server
                 wprmVals.Add(sessionKey);
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = this.invoke(request, WILL_BIND);
-                if (modulesResponseList != null)
+                ArrayList returnParameters = this.invoke(request, WILL_BIND);
+                if (returnParameters != null)
                 {
                     // A successful validation returns only session info, which invoke consumes, so
                     // any remaining value is unexpected.
@@ -385,19 +385,19 @@ namespace com.garsato.ss.server
                 wprmVals.Add(credentials);
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = invoke(request, WILL_BIND);
-                if (modulesResponseList == null)
+                ArrayList returnParameters = invoke(request, WILL_BIND);
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service: " +
                                                     "empty response in authenticate.");
                 }
-                if (modulesResponseList[0].GetType() != typeof(SSOLoginStatus))
+                if (returnParameters[0].GetType() != typeof(SSOLoginStatus))
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                                                    modulesResponseList[0].GetType().FullName);
+                                                    returnParameters[0].GetType().FullName);
                 }
 
-                SSOLoginStatus status = (SSOLoginStatus)modulesResponseList[0];
+                SSOLoginStatus status = (SSOLoginStatus)returnParameters[0];
                 if (!status.userIsAuthenticated())
                 {
                     // regardless of what happened on the server, these credentials did not
@@ -454,10 +454,10 @@ namespace com.garsato.ss.server
                 wprmVals.Add(credentials);
 
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
-                ArrayList modulesResponseList = null;
+                ArrayList returnParameters = null;
                 try
                 {
-                    modulesResponseList = invoke(request, WILL_NOT_BIND);
+                    returnParameters = invoke(request, WILL_NOT_BIND);
                 }
                 catch (SSOConfigurationException)
                 {
@@ -465,18 +465,18 @@ namespace com.garsato.ss.server
                         "through a call to 'authenticate' or 'validateAppToken'. ");
                 }
 
-                if (modulesResponseList == null)
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service: " +
                                                     "empty response in reauthenticate.");
                 }
-                if (modulesResponseList[0].GetType() != typeof(SSOLoginStatus))
+                if (returnParameters[0].GetType() != typeof(SSOLoginStatus))
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                                                    modulesResponseList[0].GetType().FullName);
+                                                    returnParameters[0].GetType().FullName);
                 }
 
-                status = (SSOLoginStatus)modulesResponseList[0];
+                status = (SSOLoginStatus)returnParameters[0];
                 return status;
             }
         }
@@ -507,10 +507,10 @@ namespace com.garsato.ss.server
                 wprmVals.Add(new ObjectWrapper(typeof(String), msessionHandle));
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = null;
+                ArrayList returnParameters = null;
                 try
                 {
-                    modulesResponseList = invoke(request, WILL_NOT_BIND);
+                    returnParameters = invoke(request, WILL_NOT_BIND);
                 }
                 catch (SSOInvalidSessionException)
                 {
@@ -523,7 +523,7 @@ namespace com.garsato.ss.server
                         "through a call to 'authenticate' or 'validateAppToken'. ");
                 }
 
-                if (modulesResponseList != null)
+                if (returnParameters != null)
                 {
                     throw new SSOSystemException("Unexpected return parameter from SSO Service.");
                 }
@@ -574,10 +574,10 @@ namespace com.garsato.ss.server
                 wprmVals.Add(new ObjectWrapper(typeof(String), newSessionHandle));
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = null;
+                ArrayList returnParameters = null;
                 try
                 {
-                    modulesResponseList = invoke(request, WILL_NOT_BIND);
+                    returnParameters = invoke(request, WILL_NOT_BIND);
                 }
                 catch (SSOInvalidSessionException)
                 {
@@ -593,20 +593,20 @@ namespace com.garsato.ss.server
                     return;
                 }
 
-                if (modulesResponseList == null)
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service.");
                 }
-                if (!typeof(String).Equals(modulesResponseList[0].GetType()))
+                if (!typeof(String).Equals(returnParameters[0].GetType()))
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                        modulesResponseList[0].GetType().FullName);
+                        returnParameters[0].GetType().FullName);
                 }
 
                 // The server may return a different handle than requested; that returned value
                 // becomes the session handle while newSessionHandle becomes the application
                 // handle.
-                msessionHandle = (String)modulesResponseList[0];
+                msessionHandle = (String)returnParameters[0];
                 changeAppHandle(newSessionHandle);
 
                 // Create the mapping if and only if the handle has been changed and the AppData
@@ -670,10 +670,10 @@ namespace com.garsato.ss.server
                 wprmVals.Add(array_nonzeroAttributes);
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = null;
+                ArrayList returnParameters = null;
                 try
                 {
-                    modulesResponseList = invoke(request, WILL_NOT_BIND);
+                    returnParameters = invoke(request, WILL_NOT_BIND);
                 }
                 catch (SSOConfigurationException)
                 {
@@ -681,18 +681,18 @@ namespace com.garsato.ss.server
                         "through a call to 'authenticate' or 'validateAppToken'. ");
                 }
 
-                if (modulesResponseList == null)
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service.");
                 }
-                if (modulesResponseList[0].GetType() == typeof(SSOStringHashtable))
+                if (returnParameters[0].GetType() == typeof(SSOStringHashtable))
                 {
-                    hashtable = (SSOStringHashtable)modulesResponseList[0];
+                    hashtable = (SSOStringHashtable)returnParameters[0];
                 }
                 else
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                        modulesResponseList[0].GetType().FullName);
+                        returnParameters[0].GetType().FullName);
                 }
 
                 return hashtable;
@@ -738,19 +738,19 @@ namespace com.garsato.ss.server
                 wprmVals.Add(targetAppid);
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-                ArrayList modulesResponseList = invoke(request, WILL_NOT_BIND);
-                if (modulesResponseList == null)
+                ArrayList returnParameters = invoke(request, WILL_NOT_BIND);
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service.");
                 }
-                if (modulesResponseList[0].GetType() == typeof(SSOStringHashtable))
+                if (returnParameters[0].GetType() == typeof(SSOStringHashtable))
                 {
-                    hashtable = (SSOStringHashtable)modulesResponseList[0];
+                    hashtable = (SSOStringHashtable)returnParameters[0];
                 }
                 else
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                        modulesResponseList[0].GetType().FullName);
+                        returnParameters[0].GetType().FullName);
                 }
 
                 return hashtable;
@@ -855,19 +855,19 @@ namespace com.garsato.ss.server
 
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
                 OsUtil.info("Invoke request");
-                ArrayList modulesResponseList = invoke(request, WILL_NOT_BIND);
+                ArrayList returnParameters = invoke(request, WILL_NOT_BIND);
                 OsUtil.info("Back from invoke request");
 
-                if (modulesResponseList == null)
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service.");
                 }
 
-                Type return_type = modulesResponseList[0].GetType();
+                Type return_type = returnParameters[0].GetType();
 
                 if (return_type.IsArray && (return_type.GetElementType().Equals(typeof(SSOToken))))
                 {
-                    return_array = (SSOToken[])modulesResponseList[0];
+                    return_array = (SSOToken[])returnParameters[0];
                     // An empty array is rejected so callers can always read element 0.
                     if (return_array.Length < 1)
                     {
@@ -877,7 +877,7 @@ namespace com.garsato.ss.server
                 else
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                        modulesResponseList[0].GetType().FullName);
+                        returnParameters[0].GetType().FullName);
                 }
 
                 return return_array;
@@ -958,19 +958,19 @@ namespace com.garsato.ss.server
 
                 XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
                 OsUtil.info("Invoke request");
-                ArrayList modulesResponseList = invoke(request, WILL_NOT_BIND);
+                ArrayList returnParameters = invoke(request, WILL_NOT_BIND);
                 OsUtil.info("Back from invoke request");
 
-                if (modulesResponseList == null)
+                if (returnParameters == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service.");
                 }
 
-                Type return_type = modulesResponseList[0].GetType();
+                Type return_type = returnParameters[0].GetType();
 
                 if (return_type.IsArray && (return_type.GetElementType().Equals(typeof(SSOToken))))
                 {
-                    return_array = (SSOToken[])modulesResponseList[0];
+                    return_array = (SSOToken[])returnParameters[0];
                     if (return_array.Length < 1)
                     {
                         throw new SSOSystemException("Received empty SSOToken array. ");
@@ -979,7 +979,7 @@ namespace com.garsato.ss.server
                 else
                 {
                     throw new SSOSystemException("Received illegal return type: " +
-                        modulesResponseList[0].GetType().FullName);
+                        returnParameters[0].GetType().FullName);
                 }
 
                 return return_array;
@@ -1238,10 +1238,10 @@ namespace com.garsato.ss.server
             wprmVals.Add(new ObjectWrapper(typeof(String), msessionHandle));
             XmlRpcRequest request = new XmlRpcRequest(method, wprmVals);
 
-            ArrayList modulesResponseList = null;
+            ArrayList returnParameters = null;
             try
             {
-                modulesResponseList = invoke(request, WILL_NOT_BIND);
+                returnParameters = invoke(request, WILL_NOT_BIND);
             }
             catch (SSOConfigurationException)
             {
@@ -1251,7 +1251,7 @@ namespace com.garsato.ss.server
 
             // getSessionInfo is expected to answer with session info only, which invoke consumes
             // into the cache and reduces to null.
-            if (modulesResponseList != null)
+            if (returnParameters != null)
             {
                 throw new SSOSystemException("Unexpected return parameter from SSO Service.");
             }
@@ -1269,7 +1269,7 @@ namespace com.garsato.ss.server
         {
             lock (this)
             {
-                ArrayList modulesResponseList = null;
+                ArrayList returnParameters = null;
 
                 try
                 {
@@ -1285,24 +1285,24 @@ namespace com.garsato.ss.server
                         throwFault(fault);
                     }
 
-                    modulesResponseList = response.getReturnParameters();
+                    returnParameters = response.getReturnParameters();
                     // A leading SSOSessionInfo is consumed here and never returned to callers, so
                     // methods that expect no payload (getSessionInfo, appLogout, validateAppToken)
                     // treat any remaining parameter as unexpected and methods that expect a value
                     // read it at index 0 after the removal.
-                    if (modulesResponseList != null &&
-                        typeof(SSOSessionInfo) == modulesResponseList[0].GetType())
+                    if (returnParameters != null &&
+                        typeof(SSOSessionInfo) == returnParameters[0].GetType())
                     {
                         // The cache is updated before the caller inspects the result, so
                         // msessionHandle may already hold the handle returned by the server when
                         // the caller's own checks run or throw.
-                        updateCache((SSOSessionInfo)modulesResponseList[0], binding);
-                        modulesResponseList.RemoveAt(0);
+                        updateCache((SSOSessionInfo)returnParameters[0], binding);
+                        returnParameters.RemoveAt(0);
                         // An empty list becomes null so callers can tell "session info only" from
                         // "session info plus a value"; callers that need a value treat null as a
                         // communication failure.
-                        if (modulesResponseList.Count == 0)
-                            modulesResponseList = null;
+                        if (returnParameters.Count == 0)
+                            returnParameters = null;
                     }
                 }
                 catch (XMLParseException e)
@@ -1316,7 +1316,7 @@ namespace com.garsato.ss.server
                     throw new SSOSystemException("Communication failure with SSO Service: " + e.Message);
                 }
 
-                return modulesResponseList;
+                return returnParameters;
             }
         }
 
