@@ -189,21 +189,21 @@ namespace com.garsato._ss.client.session
 
 			try
 			{
-                SessionData[] old_sesss = readAllSessions();
+                SessionData[] old_sessions = readAllSessions();
 				OsUtil.info("session file: " + mCacheFile.FullName);
 				FileStream fos = new FileStream(mCacheFile.FullName, FileMode.Create);
 				stw = new StreamWriter(fos, new System.Text.UTF8Encoding());
 
 				bool isExistent = false;
-				if (old_sesss != null)
+				if (old_sessions != null)
 				{
-					for (int i = 0; i < old_sesss.Length; i++)
+					for (int i = 0; i < old_sessions.Length; i++)
 					{
 						// Only the first entry whose URL equals the new one is replaced or
 						// dropped; later duplicates are copied through unchanged.
 						if (isExistent == false)
 						{
-							Uri oldsessionurl = new Uri(old_sesss[i].getLoginURL());
+							Uri oldsessionurl = new Uri(old_sessions[i].getLoginURL());
 							OsUtil.debug("Compare URL " + newsessionurl.ToString() + " with " + oldsessionurl.ToString());
 							if (newsessionurl.Equals(oldsessionurl))
 							{
@@ -219,8 +219,8 @@ namespace com.garsato._ss.client.session
 								continue;
 							}
 						}
-						OsUtil.debug("Copying session " + old_sesss[i].getLoginURL());
-						old_sesss[i].writeSessionObject(stw);
+						OsUtil.debug("Copying session " + old_sessions[i].getLoginURL());
+						old_sessions[i].writeSessionObject(stw);
 					}
 				}
 
