@@ -102,8 +102,7 @@ namespace com.garsato._ss.client.session
 					throw new SSOSystemException("ClientSession::isValid: invalid return type: " + ret.GetType().FullName);
 				}
 				
-				bool ret_bool = (Boolean) ret;
-				isvalid = ret_bool; //its okay to autobox
+				isvalid = (Boolean) ret; //its okay to autobox
 				
 			}
 			catch (XMLParseException xmlpe)
@@ -135,9 +134,7 @@ namespace com.garsato._ss.client.session
 			}
 			
 			
-			System.String message = "IsAlive value is " + isvalid;
-			
-			OsUtil.info(message);
+			OsUtil.info("IsAlive value is " + isvalid);
 			return isvalid;
 		}
 		
@@ -236,7 +233,7 @@ namespace com.garsato._ss.client.session
 				ArrayList alparams = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList(3));
 				alparams.Add(mSessionInfo.getSessionKey());
 				// The second parameter carries the requested debug flag after the session key.
-				alparams.Add((System.Boolean) debugMode); //its okay to autobox
+				alparams.Add(debugMode); //its okay to autobox
 				
 				XmlRpcRequest xmlrpcRequest = new XmlRpcRequest("setDebugMode", alparams);
 				
@@ -295,7 +292,7 @@ namespace com.garsato._ss.client.session
 
 		}
 
-		// ISSOSession, the interface 016 hands out: the same calls, sign-on exceptions wrapped.
+		// ISSOSession, the interface GarsatoNetTcSSProxyClient hands out: the same calls, sign-on exceptions wrapped.
 		ISSOToken[] ISSOSession.generateSSOTokens(String appID) => SSOClientImpl.call(() => generateSSOTokens(appID));
 		ISSOToken[] ISSOSession.generateSSOTokens(String appID, String pseudoAppID) => SSOClientImpl.call(() => generateSSOTokens(appID, pseudoAppID));
 		ISSOAppToken ISSOSession.generateSSOAppToken(String appID) => SSOClientImpl.call(() => generateSSOAppToken(appID));
