@@ -72,10 +72,10 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 				// Every push is paired with a pop in the finally block, so the request id stack
 				// stays balanced even when Invoke2 throws.
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {Inputs};
+				object[] args = new object[] {Inputs};
 				// The arguments travel as a single object array in declaration order; the
 				// operation name string must match the server's operation exactly.
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201209_PORT_NAME, "MapSrchCriteriaToLines", STRUCTURESEARCH_201209_INTERFACE, Obj2);
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201209_PORT_NAME, "MapSrchCriteriaToLines", STRUCTURESEARCH_201209_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2012_09.StructureSearch.MapSrchCriteriaToLinesResponse)ret;
 			}
 			finally
@@ -88,8 +88,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {Inputs};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201209_PORT_NAME, "SaveOGLinesInSrchCriteria", STRUCTURESEARCH_201209_INTERFACE, Obj2);
+				object[] args = new object[] {Inputs};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201209_PORT_NAME, "SaveOGLinesInSrchCriteria", STRUCTURESEARCH_201209_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2012_09.StructureSearch.SaveOGLinesInSrchCriteriaResponse)ret;
 			}
 			finally
@@ -102,8 +102,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {Recipes};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201503_PORT_NAME, "GetSearchCriteriaFromRecipe", STRUCTURESEARCH_201503_INTERFACE, Obj2);
+				object[] args = new object[] {Recipes};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201503_PORT_NAME, "GetSearchCriteriaFromRecipe", STRUCTURESEARCH_201503_INTERFACE, args);
 				// Only this operation rethrows a ServiceException handed back as the result; the
 				// others cast directly, so an exception object there would fail the cast instead.
 				if (ret is ServiceException)
@@ -120,8 +120,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {InputScopes};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201510_PORT_NAME, "FindCollabPlanningContext", STRUCTURESEARCH_201510_INTERFACE, Obj2);
+				object[] args = new object[] {InputScopes};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201510_PORT_NAME, "FindCollabPlanningContext", STRUCTURESEARCH_201510_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureSearch.FindCPCResponse)ret;
 			}
 			finally
@@ -134,8 +134,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {SearchInputs};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201510_PORT_NAME, "FindEquivalentLines", STRUCTURESEARCH_201510_INTERFACE, Obj2);
+				object[] args = new object[] {SearchInputs};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201510_PORT_NAME, "FindEquivalentLines", STRUCTURESEARCH_201510_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2015_10.StructureSearch.FindEquivalentLinesResp)ret;
 			}
 			finally
@@ -148,8 +148,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {SearchInput};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201609_PORT_NAME, "GetBOEForPlantBOPScope", STRUCTURESEARCH_201609_INTERFACE, Obj2);
+				object[] args = new object[] {SearchInput};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201609_PORT_NAME, "GetBOEForPlantBOPScope", STRUCTURESEARCH_201609_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2016_09.StructureSearch.SearchBOEResponse)ret;
 			}
 			finally
@@ -162,8 +162,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {CriteriaInput};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_201906_PORT_NAME, "SearchPartsInProximityOfMFGFeatures", STRUCTURESEARCH_201906_INTERFACE, Obj2);
+				object[] args = new object[] {CriteriaInput};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_201906_PORT_NAME, "SearchPartsInProximityOfMFGFeatures", STRUCTURESEARCH_201906_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2019_06.StructureSearch.PartsInProximityResponse)ret;
 			}
 			finally
@@ -176,8 +176,8 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
 			try
 			{
 				restSender.PushRequestId();
-				object[] Obj2 = new object[] {SearchScopedStructureInput};
-				object ret = restSender.Invoke2(STRUCTURESEARCH_202001_PORT_NAME, "SearchScopedStructure", STRUCTURESEARCH_202001_INTERFACE, Obj2);
+				object[] args = new object[] {SearchScopedStructureInput};
+				object ret = restSender.Invoke2(STRUCTURESEARCH_202001_PORT_NAME, "SearchScopedStructure", STRUCTURESEARCH_202001_INTERFACE, args);
 				return (Garsato.Services.Internal.Strong.Manufacturing._2020_01.StructureSearch.SearchScopedStructureResponse)ret;
 			}
 			finally
