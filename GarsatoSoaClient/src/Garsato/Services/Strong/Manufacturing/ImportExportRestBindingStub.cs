@@ -97,10 +97,10 @@ namespace Garsato.Services.Strong.Manufacturing
                 Object[] paramArray = new Object[] { Input };
                 // The operation name keeps the spelling "Manufaturing" because it has to match the
                 // name on the 2010-09 port exactly.
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201009_PORT_NAME, "ImportManufaturingFeatures", IMPORTEXPORT_201009_INTERFACE, paramArray);
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201009_PORT_NAME, "ImportManufaturingFeatures", IMPORTEXPORT_201009_INTERFACE, paramArray);
                 // The cast throws InvalidCastException if the reply is not an ImportResponse. The
                 // request id is still popped.
-                return (ImportResponse) retServiceData;
+                return (ImportResponse) reply;
             }
             finally
             {
@@ -124,8 +124,8 @@ namespace Garsato.Services.Strong.Manufacturing
                 Object[] paramArray = new Object[] { Input };
                 // This uses the correctly spelled name "ImportManufacturingFeatures", but on the
                 // 2013-05 port. Overloads are told apart only by their input type and port.
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201305_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201305_INTERFACE, paramArray);
-                return (AdvancedImportResponse) retServiceData;
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201305_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201305_INTERFACE, paramArray);
+                return (AdvancedImportResponse) reply;
             }
             finally
             {
@@ -146,10 +146,10 @@ namespace Garsato.Services.Strong.Manufacturing
             {
                 restSender.PushRequestId();
                 Object[] paramArray = new Object[] { Input };
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201510_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201510_INTERFACE, paramArray);
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201510_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201510_INTERFACE, paramArray);
                 // The input and response types are namespace-qualified because other imported
                 // ImportExport namespaces could declare the same names.
-                return (_2015_10.ImportExport.ImportManufaturingFeaturesResponse) retServiceData;
+                return (_2015_10.ImportExport.ImportManufaturingFeaturesResponse) reply;
             }
             finally
             {
@@ -196,8 +196,8 @@ namespace Garsato.Services.Strong.Manufacturing
                 // TransferOptionSet, options, session options. Null hashtables go into the array
                 // as they are.
                 Object[] paramArray = new Object[] { Reason, Sites, Objects, TransferOptionSet, OptionNameAndValues, SessionOptionNamesAndValues };
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201603_PORT_NAME, "ExportToBriefcase", IMPORTEXPORT_201603_INTERFACE, paramArray);
-                return (MfgExportToBriefcaseResponse) retServiceData;
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201603_PORT_NAME, "ExportToBriefcase", IMPORTEXPORT_201603_INTERFACE, paramArray);
+                return (MfgExportToBriefcaseResponse) reply;
             }
             finally
             {
@@ -217,8 +217,8 @@ namespace Garsato.Services.Strong.Manufacturing
                 // Same operation name as the 2015_10 overload, but sent to the 2016-03 port. The
                 // reply is still cast to the 2015_10 response type, since that is what this
                 // overload returns.
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201603_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201603_INTERFACE, paramArray);
-                return (_2015_10.ImportExport.ImportManufaturingFeaturesResponse) retServiceData;
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201603_PORT_NAME, "ImportManufacturingFeatures", IMPORTEXPORT_201603_INTERFACE, paramArray);
+                return (_2015_10.ImportExport.ImportManufaturingFeaturesResponse) reply;
             }
             finally
             {
@@ -258,8 +258,8 @@ namespace Garsato.Services.Strong.Manufacturing
                 // The FMS ticket is sent as plain text with the other arguments. The order must
                 // match the 2017-05 ImportFromBriefcase signature.
                 Object[] paramArray = new Object[] { FmsTicket, OptionSetTag, OptionNamesAndValues, SessionOptionAndValues };
-                Object retServiceData = restSender.Invoke2(IMPORTEXPORT_201705_PORT_NAME, "ImportFromBriefcase", IMPORTEXPORT_201705_INTERFACE, paramArray);
-                return (MfgImportFromBriefcaseResponse) retServiceData;
+                Object reply = restSender.Invoke2(IMPORTEXPORT_201705_PORT_NAME, "ImportFromBriefcase", IMPORTEXPORT_201705_INTERFACE, paramArray);
+                return (MfgImportFromBriefcaseResponse) reply;
             }
             finally
             {
