@@ -29,7 +29,7 @@ namespace Garsato.Services.Strong.Manufacturing {
         private Sender restSender;
         
         /// <summary>
-        /// Model manager of the connection, cast to PopulateModel; the cast goes through object, so
+        /// Model manager of the connection, cast to PopulateModel; ModelManager is typed object, so
         /// a connection whose model manager is not a PopulateModel fails here with an
         /// InvalidCastException at construction time.
         /// </summary>
@@ -47,7 +47,7 @@ namespace Garsato.Services.Strong.Manufacturing {
         public ConstraintsRestBindingStub(Connection connection) {
             localConnection = connection;
             restSender = connection.Sender;
-            modelManager = ((PopulateModel)(object)(connection.ModelManager));
+            modelManager = ((PopulateModel)(connection.ModelManager));
             // Registers the strong object types before any response is read, so that returned
             // model objects can be created as their strong classes rather than generic ones.
             StrongObjectFactory.Init();

@@ -29,8 +29,8 @@ namespace Garsato.Services.Strong.Manufacturing {
         private Sender restSender;
         
         /// <summary>
-        /// Model manager of the connection, cast through object to PopulateModel; a different type
-        /// fails here at construction time.
+        /// Model manager of the connection, cast to PopulateModel; a different type fails here at
+        /// construction time.
         /// </summary>
         private PopulateModel modelManager;
         
@@ -45,7 +45,7 @@ namespace Garsato.Services.Strong.Manufacturing {
         public CoreRestBindingStub(Connection connection) {
             localConnection = connection;
             restSender = connection.Sender;
-            modelManager = ((PopulateModel)(object)connection.ModelManager);
+            modelManager = ((PopulateModel)connection.ModelManager);
             // Strong types have to be registered before the first reply is turned into model
             // objects.
             StrongObjectFactory.Init();

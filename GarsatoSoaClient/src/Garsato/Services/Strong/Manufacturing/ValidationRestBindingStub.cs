@@ -19,10 +19,9 @@ namespace Garsato.Services.Strong.Manufacturing
         {
             this.localConnection = connection;
             this.restSender = connection.Sender;
-            // The double cast through object compiles even when the declared type of ModelManager
-            // is not related to PopulateModel at compile time; an instance of another type fails
-            // here at run time.
-            modelManager = (Garsato.Soa.Internal.Client.Model.PopulateModel)(object)connection.ModelManager;
+            // ModelManager is declared as object, so the cast compiles whatever the model manager
+            // is; an instance of a type other than PopulateModel fails here at run time.
+            modelManager = (Garsato.Soa.Internal.Client.Model.PopulateModel)connection.ModelManager;
 
             // Runs during construction, before any response is parsed into strong model types.
             Garsato.Soa.Client.Model.StrongObjectFactory.Init();

@@ -65,10 +65,10 @@ namespace Garsato.Services.Internal.Strong.Manufacturing
         {
             // The connection is stored, but the calls below use only the sender and model manager
             // that come from it.
-            this.localConnection = (Connection)connection;
-            // The casts to Sender and PopulateModel fail with InvalidCastException if the
-            // connection supplies other implementations. In that case the stub is never built.
-            this.restSender = (Sender)connection.Sender;
+            this.localConnection = connection;
+            // The cast to PopulateModel fails with InvalidCastException if the connection
+            // supplies another model manager. In that case the stub is never built.
+            this.restSender = connection.Sender;
             this.modelManager = (PopulateModel)connection.ModelManager;
             // The factory is initialized before any call returns, so that typed responses can be
             // built. It runs every time a stub is constructed.
