@@ -44,11 +44,10 @@ namespace Garsato.Services.Strong.Manufacturing
             }
             else
             {
-                String msg = "The " + connection.Binding + " binding is not supported.";
                 // An unsupported binding is rejected here, before any request is made, so no stub
                 // ever exists for a non-REST connection. A null connection or binding fails
                 // earlier, with a NullReferenceException.
-                throw new ArgumentOutOfRangeException("connection", msg);
+                throw new ArgumentOutOfRangeException("connection", "The " + connection.Binding + " binding is not supported.");
             }
         }
 

@@ -38,10 +38,9 @@ namespace Garsato.Services.Strong.Manufacturing
             }
             else
             {
-                String msg = "The " + connection.Binding + " binding is not supported.";
                 // Non-REST bindings are refused with ArgumentOutOfRangeException, and the message
                 // includes the binding's value.
-                throw new ArgumentOutOfRangeException("connection", msg);
+                throw new ArgumentOutOfRangeException("connection", "The " + connection.Binding + " binding is not supported.");
             }
         }
 
