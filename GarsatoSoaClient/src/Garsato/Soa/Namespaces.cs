@@ -1,4 +1,4 @@
-// Namespaces that the model and service parts import but take no type from. Declaring them is
+// Namespaces that the model and service files import but take no type from. Declaring them is
 // enough to make their using directives legal.
 namespace Garsato.Kernel { }
 namespace Garsato.Soa.Exceptions { }

@@ -17,7 +17,7 @@ namespace Garsato.Soa.Client.Model
 
         /// <summary>
         /// Registers every business-object class under its class name (or its TypeToken), then runs
-        /// the factories of the model parts, whose entries win.
+        /// the factories of the model libraries, whose entries win.
         /// </summary>
         public static void Init()
         {
