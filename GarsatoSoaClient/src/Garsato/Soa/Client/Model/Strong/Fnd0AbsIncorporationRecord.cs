@@ -60,13 +60,13 @@ namespace Garsato.Soa.Client.Model.Strong
             {
                 // The list is copied into a new array on every read, so changing the returned
                 // array leaves the object's own list untouched.
-                IList o = GetProperty("fnd0Effectivities").ModelObjectListValue;
+                IList list = GetProperty("fnd0Effectivities").ModelObjectListValue;
                 // The array is sized from Count. An empty list gives a zero-length array, and
                 // three references give an array of length 3.
-                Effectivity[] array = new Effectivity[o.Count];
+                Effectivity[] array = new Effectivity[list.Count];
                 // Copies start at index 0. An element that is not an Effectivity makes the copy
                 // throw, and then no array is returned.
-                o.CopyTo(array, 0);
+                list.CopyTo(array, 0);
                 return array;
             } // end getter
         } // end property

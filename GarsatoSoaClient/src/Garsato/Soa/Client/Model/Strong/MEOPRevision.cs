@@ -38,12 +38,12 @@ namespace Garsato.Soa.Client.Model.Strong
 				// sized to list.Count, so CopyTo from index 0 fills it exactly, and an empty list
 				// gives an empty array.
 				IList list = GetProperty("Mfg0ExecPositions").ModelObjectListValue;
-				Mfg0MEExecutionPosnStorage[] x = new Mfg0MEExecutionPosnStorage[list.Count];
+				Mfg0MEExecutionPosnStorage[] array = new Mfg0MEExecutionPosnStorage[list.Count];
 				// A new array is built on each read, so changing it leaves the list untouched. An
 				// element that is not an Mfg0MEExecutionPosnStorage makes the copy throw rather
 				// than being skipped.
-				list.CopyTo(x, 0);
-				return x;
+				list.CopyTo(array, 0);
+				return array;
 			} 
 		}
 		/// <summary>

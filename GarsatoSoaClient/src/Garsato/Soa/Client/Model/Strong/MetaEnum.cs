@@ -25,9 +25,9 @@ namespace Garsato.Soa.Client.Model.Strong
 				// The array is sized to list.Count and filled from index 0, so an empty list gives
 				// an empty array. An element that is not a MetaEnumLiteral makes CopyTo throw.
 				IList list = GetProperty("metaEnumLiterals").ModelObjectListValue;
-				MetaEnumLiteral[] x = new MetaEnumLiteral[list.Count];
-				list.CopyTo(x, 0);
-				return x;
+				MetaEnumLiteral[] array = new MetaEnumLiteral[list.Count];
+				list.CopyTo(array, 0);
+				return array;
 			} 
 		}
 	}

@@ -45,13 +45,13 @@ namespace Garsato.Soa.Client.Model.Strong
 			{
                 // The list comes back untyped, so it is copied into a typed array; that copy needs
                 // every element to be a ValidationResult.
-                IList lst1 = this.GetProperty("validation_result_objs").ModelObjectListValue;
+                IList list = this.GetProperty("validation_result_objs").ModelObjectListValue;
                 // The array is sized to the list count, so an empty list gives an empty array
                 // rather than null.
-                ValidationResult[] arr = new ValidationResult[lst1.Count];
+                ValidationResult[] arr = new ValidationResult[list.Count];
                 // CopyTo throws if an element cannot be stored as a ValidationResult, so a mixed
                 // list fails here instead of returning partial results.
-                lst1.CopyTo(arr, 0);
+                list.CopyTo(arr, 0);
                 return arr;
 			}
 		}

@@ -79,14 +79,14 @@ namespace Garsato.Soa.Client.Model.Strong
 			get {
 				// The list comes back untyped, so it is copied into a typed array and callers get
 				// Dataset[] without casting each element.
-				IList model = GetProperty("validation_report").ModelObjectListValue;
+				IList list = GetProperty("validation_report").ModelObjectListValue;
 				// Sized from the list count. Three reports give a three-element array, and an
 				// empty list gives a zero-length array, not null.
-				Dataset[] mst = new Dataset[model.Count];
+				Dataset[] array = new Dataset[list.Count];
 				// The copy throws if any element is not a Dataset. A new array is built on every
 				// call, so changing its slots never alters the list.
-				model.CopyTo(mst, 0);
-				return mst;
+				list.CopyTo(array, 0);
+				return array;
 			}
 		}
 		/// <summary>

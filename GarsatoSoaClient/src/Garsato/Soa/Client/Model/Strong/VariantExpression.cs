@@ -92,14 +92,14 @@ namespace Garsato.Soa.Client.Model.Strong
 		{
 			get {
 				// The list is untyped, so it is copied into a ConfigurationCNF array for callers.
-				IList model = GetProperty("cnfs").ModelObjectListValue;
+				IList list = GetProperty("cnfs").ModelObjectListValue;
 				// Two entries give a two-element array, and an empty list gives a zero-length
 				// array rather than null.
-				ConfigurationCNF[] mst = new ConfigurationCNF[model.Count];
+				ConfigurationCNF[] array = new ConfigurationCNF[list.Count];
 				// The copy throws if any element is not a ConfigurationCNF. A fresh array is made
 				// on each access.
-				model.CopyTo(mst, 0);
-				return mst;
+				list.CopyTo(array, 0);
+				return array;
 			}
 		}
 	}

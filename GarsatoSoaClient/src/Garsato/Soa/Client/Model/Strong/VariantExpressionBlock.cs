@@ -23,10 +23,10 @@ namespace Garsato.Soa.Client.Model.Strong
 			get {
 				// The array keeps the list's order, since CopyTo fills from index 0. An element of
 				// another type makes the copy throw, and every call builds a new array.
-				IList model = GetProperty("expressions").ModelObjectListValue;
-				VariantExpression[] mst = new VariantExpression[model.Count];
-				model.CopyTo(mst, 0);
-				return mst;
+				IList list = GetProperty("expressions").ModelObjectListValue;
+				VariantExpression[] array = new VariantExpression[list.Count];
+				list.CopyTo(array, 0);
+				return array;
 			}
 		}
 	}
