@@ -18,9 +18,9 @@ namespace Garsato.Soa.Client.Model.Strong
 			//Gets values for CP_marketing_briefsproperty
 			//</summary>
 		{
-			// The cast yields a plain ModelObject array. Elements are not narrowed to a brief
+			// The value is a plain ModelObject array. Elements are not narrowed to a brief
 			// type, so callers cast each one.
-			get { return (ModelObject[])GetProperty("CP_marketing_briefs").ModelObjectArrayValue; }
+			get { return GetProperty("CP_marketing_briefs").ModelObjectArrayValue; }
 		}
 	}
 }

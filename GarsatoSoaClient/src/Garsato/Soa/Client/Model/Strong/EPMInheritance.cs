@@ -21,7 +21,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Reference
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("reference").ModelObjectValue; }
+			get { return GetProperty("reference").ModelObjectValue; }
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Signoff_profiles
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("signoff_profiles").ModelObjectArrayValue; }
+			get { return GetProperty("signoff_profiles").ModelObjectArrayValue; }
 		}
 	}
 }

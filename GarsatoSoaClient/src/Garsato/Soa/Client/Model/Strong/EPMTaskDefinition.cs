@@ -17,10 +17,10 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Perform_action_rules
  		{
-			// The getters that return object arrays cast the ModelObjectArrayValue result to
+			// The getters that return object arrays return the ModelObjectArrayValue result as
 			// ModelObject[], so every element is handed back untyped and callers must cast each
 			// one to its concrete class.
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("perform_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("perform_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -28,7 +28,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Resume_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("resume_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("resume_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Complete_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("complete_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("complete_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Add_attachment_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("add_attachment_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("add_attachment_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Abort_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("abort_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("abort_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Undo_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("undo_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("undo_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Start_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("start_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("start_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Reject_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("reject_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("reject_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] User_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("user_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("user_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Assign_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("assign_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("assign_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -130,7 +130,7 @@ namespace Garsato.Soa.Client.Model.Strong
  		{
 			// Child, parent and root links point to other task definitions, but they come back as
 			// plain ModelObject values and are not typed as EPMTaskDefinition.
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("child_taskdefinition").ModelObjectArrayValue; }
+			get { return GetProperty("child_taskdefinition").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Promote_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("promote_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("promote_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -146,7 +146,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Assign_approver_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("assign_approver_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("assign_approver_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Add_attachment_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("add_attachment_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("add_attachment_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -162,7 +162,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Complete_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("complete_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("complete_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Complete_predecessors
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("complete_predecessors").ModelObjectArrayValue; }
+			get { return GetProperty("complete_predecessors").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Resume_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("resume_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("resume_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -186,7 +186,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Perform_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("perform_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("perform_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -194,8 +194,8 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public bool[] Flowline_conditions
  		{
-			// This is returned as a bool array, unlike the object arrays beside it, so no cast is
-			// applied.
+			// This is returned as a bool array, unlike the object arrays beside it, whose elements
+			// callers cast.
 			get { return GetProperty("flowline_conditions").BoolArrayValue; }
 		}
 
@@ -204,7 +204,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Promote_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("promote_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("promote_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("rules").ModelObjectArrayValue; }
+			get { return GetProperty("rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -220,7 +220,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Undo_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("undo_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("undo_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -228,7 +228,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Abort_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("abort_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("abort_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -236,7 +236,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Rem_attachment_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("rem_attachment_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("rem_attachment_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -253,7 +253,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Approve_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("approve_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("approve_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Flowline_pred_tasks
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("flowline_pred_tasks").ModelObjectArrayValue; }
+			get { return GetProperty("flowline_pred_tasks").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -269,7 +269,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Refuse_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("refuse_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("refuse_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -277,7 +277,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Demote_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("demote_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("demote_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Suspend_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("suspend_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("suspend_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -317,9 +317,9 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Root_taskdefinition
  		{
-			// Single references are cast to ModelObject; the cast does not narrow the type any
+			// Single references are returned as ModelObject; the type is not narrowed any
 			// further.
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("root_taskdefinition").ModelObjectValue; }
+			get { return GetProperty("root_taskdefinition").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -335,7 +335,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] User_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("user_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("user_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Assign_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("assign_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("assign_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -351,7 +351,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Start_successors
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("start_successors").ModelObjectArrayValue; }
+			get { return GetProperty("start_successors").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -359,7 +359,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Recipients
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("recipients").ModelObjectArrayValue; }
+			get { return GetProperty("recipients").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -367,7 +367,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Predecessors
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("predecessors").ModelObjectArrayValue; }
+			get { return GetProperty("predecessors").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -375,7 +375,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Reject_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("reject_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("reject_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -383,7 +383,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Remove_attachment_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("remove_attachment_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("remove_attachment_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -391,7 +391,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Process_definition
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("process_definition").ModelObjectValue; }
+			get { return GetProperty("process_definition").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -399,7 +399,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Assign_approve_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("assign_approve_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("assign_approve_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -415,7 +415,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Approve_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("approve_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("approve_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -431,7 +431,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Successors
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("successors").ModelObjectArrayValue; }
+			get { return GetProperty("successors").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -439,7 +439,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Parent_taskdefinition
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("parent_taskdefinition").ModelObjectValue; }
+			get { return GetProperty("parent_taskdefinition").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -456,7 +456,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Skip_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("skip_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("skip_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -464,7 +464,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Skip_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("skip_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("skip_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -472,7 +472,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Start_action_rules
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("start_action_rules").ModelObjectArrayValue; }
+			get { return GetProperty("start_action_rules").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -480,7 +480,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Refuse_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("refuse_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("refuse_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -488,7 +488,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Suspend_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("suspend_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("suspend_action_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -496,7 +496,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Demote_action_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("demote_action_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("demote_action_handlers").ModelObjectArrayValue; }
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace Garsato.Soa.Client.Model.Strong
         }
         public Garsato.Soa.Client.Model.Strong.Fnd0OAROperation Fnd0Operation
         {
-            get { return (Garsato.Soa.Client.Model.Strong.Fnd0OAROperation)(((ModelObject)(this.GetProperty("fnd0Operation").ModelObjectValue))); }
+            get { return (Garsato.Soa.Client.Model.Strong.Fnd0OAROperation)this.GetProperty("fnd0Operation").ModelObjectValue; }
         }
         /// <summary>
         /// The timestamp arrives as text, not as a DateTime, so callers must parse it themselves.

@@ -32,21 +32,21 @@ namespace Garsato.Soa.Client.Model.Strong
             { 
                 // A null reference casts to null, but an object of another runtime type throws
                 // InvalidCastException here.
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceThread)(((ModelObject)(this.GetProperty("fnd0OccThread").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceThread)this.GetProperty("fnd0OccThread").ModelObjectValue;
             }
         }
         public Garsato.Soa.Client.Model.Strong.Fnd0OccEffCutback Fnd0OwningCutback
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Fnd0OccEffCutback)(((ModelObject)(this.GetProperty("fnd0OwningCutback").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Fnd0OccEffCutback)this.GetProperty("fnd0OwningCutback").ModelObjectValue;
             }
         }
         public Garsato.Soa.Client.Model.Strong.Effectivity Fnd0PrimaryEff
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Effectivity)(((ModelObject)(this.GetProperty("fnd0PrimaryEff").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Effectivity)this.GetProperty("fnd0PrimaryEff").ModelObjectValue;
             }
         }
         public string Fnd0StatusStr

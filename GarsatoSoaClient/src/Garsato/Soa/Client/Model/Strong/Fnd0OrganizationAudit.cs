@@ -14,12 +14,12 @@ namespace Garsato.Soa.Client.Model.Strong
     {
         public Fnd0OrganizationAudit(SoaType type, string uid): base( type, uid ){}
         /// <summary>
-        /// Typed only as ModelObject, so this cast cannot fail on type. Callers must test the
+        /// Typed only as ModelObject, so this getter cannot fail on type. Callers must test the
         /// runtime type before narrowing further.
         /// </summary>
         public Garsato.Soa.Client.Model.ModelObject Fnd0Object
         {
-            get { return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0Object").ModelObjectValue))); }
+            get { return this.GetProperty("fnd0Object").ModelObjectValue; }
         }
         public string Object_name
         {
@@ -120,7 +120,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0SecondaryObject").ModelObjectValue)));
+                return this.GetProperty("fnd0SecondaryObject").ModelObjectValue;
             }
         }
         public string Fnd0SecondaryObjectType

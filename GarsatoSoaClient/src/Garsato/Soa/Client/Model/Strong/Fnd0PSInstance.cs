@@ -15,12 +15,12 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.AbsOccurrence)(((ModelObject)(this.GetProperty("fnd0InstanceObject").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.AbsOccurrence)this.GetProperty("fnd0InstanceObject").ModelObjectValue;
             }
         }
         public Garsato.Soa.Client.Model.ModelObject Fnd0ConfiguredObject
         {
-            get { return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0ConfiguredObject").ModelObjectValue))); }
+            get { return this.GetProperty("fnd0ConfiguredObject").ModelObjectValue; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject)(((ModelObject)(this.GetProperty("fnd0ParamReqObj").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject)this.GetProperty("fnd0ParamReqObj").ModelObjectValue;
             }
         }
         public string Fnd0ParamReqObjName

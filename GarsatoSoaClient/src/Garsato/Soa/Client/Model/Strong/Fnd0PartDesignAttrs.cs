@@ -19,7 +19,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Item)(((ModelObject)(this.GetProperty("fnd0OwningObject").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Item)this.GetProperty("fnd0OwningObject").ModelObjectValue;
             }
         }
     }

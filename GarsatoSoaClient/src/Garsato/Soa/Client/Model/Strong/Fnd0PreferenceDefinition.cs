@@ -42,7 +42,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Fnd0PreferenceCategory)(((ModelObject)(this.GetProperty("fnd0Category").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Fnd0PreferenceCategory)this.GetProperty("fnd0Category").ModelObjectValue;
             }
         }
     }

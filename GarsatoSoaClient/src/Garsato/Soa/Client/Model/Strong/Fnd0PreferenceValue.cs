@@ -66,7 +66,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Fnd0PreferenceDefinition)(((ModelObject)(this.GetProperty("fnd0PreferenceDefinition").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Fnd0PreferenceDefinition)this.GetProperty("fnd0PreferenceDefinition").ModelObjectValue;
             }
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace Garsato.Soa.Client.Model.Strong
         /// </summary>
         public Garsato.Soa.Client.Model.ModelObject Fnd0Owner
         {
-            get { return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0Owner").ModelObjectValue))); }
+            get { return this.GetProperty("fnd0Owner").ModelObjectValue; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0OwningObject").ModelObjectValue)));
+                return this.GetProperty("fnd0OwningObject").ModelObjectValue;
             }
         }
         public string Fnd0CopyStableId

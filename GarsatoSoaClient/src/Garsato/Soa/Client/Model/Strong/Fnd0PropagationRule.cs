@@ -30,7 +30,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Condition)(((ModelObject)(this.GetProperty("fnd0ActionCondition").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Condition)this.GetProperty("fnd0ActionCondition").ModelObjectValue;
             }
         }
     }

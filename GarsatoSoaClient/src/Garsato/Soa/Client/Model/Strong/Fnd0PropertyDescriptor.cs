@@ -38,7 +38,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.ModelObject)(((ModelObject)(this.GetProperty("fnd0PropertyDefinition").ModelObjectValue)));
+                return this.GetProperty("fnd0PropertyDefinition").ModelObjectValue;
             }
         }
     }

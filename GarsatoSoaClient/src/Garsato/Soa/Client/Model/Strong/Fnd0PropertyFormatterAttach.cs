@@ -23,7 +23,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Fnd0PropertyFormatter)(((ModelObject)(this.GetProperty("fnd0propertyformatter").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Fnd0PropertyFormatter)this.GetProperty("fnd0propertyformatter").ModelObjectValue;
             }
         }
         public bool Fnd0override
@@ -37,7 +37,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Condition)(((ModelObject)(this.GetProperty("fnd0condition").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Condition)this.GetProperty("fnd0condition").ModelObjectValue;
             }
         }
     }

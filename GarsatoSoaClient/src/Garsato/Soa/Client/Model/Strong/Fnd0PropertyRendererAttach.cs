@@ -27,7 +27,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Condition)(((ModelObject)(this.GetProperty("fnd0condition").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Condition)this.GetProperty("fnd0condition").ModelObjectValue;
             }
         }
     }

@@ -43,7 +43,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject)(((ModelObject)(this.GetProperty("fnd0ref").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject)this.GetProperty("fnd0ref").ModelObjectValue;
             }
         }
         public System.DateTime Fnd0start_date
@@ -58,7 +58,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.ScheduleTask)(((ModelObject)(this.GetProperty("fnd0task_tag").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.ScheduleTask)this.GetProperty("fnd0task_tag").ModelObjectValue;
             }
         }
         public int Fnd0type
@@ -69,7 +69,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get 
             { 
-                return (Garsato.Soa.Client.Model.Strong.Schedule)(((ModelObject)(this.GetProperty("fnd0schedule_tag").ModelObjectValue)));
+                return (Garsato.Soa.Client.Model.Strong.Schedule)this.GetProperty("fnd0schedule_tag").ModelObjectValue;
             }
         }
         public int Fnd0WhatIfMode

@@ -25,7 +25,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("occ_name").StringValue;
+                return GetProperty("occ_name").StringValue;
             }
         }
         /// <summary>
@@ -61,14 +61,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (double)GetProperty("qty_value").DoubleValue;
+                return GetProperty("qty_value").DoubleValue;
             }
         }
         public int Instance_number
         {
             get
             {
-                return (int)GetProperty("instance_number").IntValue;
+                return GetProperty("instance_number").IntValue;
             }
         }
         /// <summary>
@@ -80,112 +80,112 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot00").DoubleValue;
+                return GetProperty("ext_transform_rot00").DoubleValue;
             }
         }
         public double Ext_transform_rot10
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot10").DoubleValue;
+                return GetProperty("ext_transform_rot10").DoubleValue;
             }
         }
         public double Ext_transform_rot20
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot20").DoubleValue;
+                return GetProperty("ext_transform_rot20").DoubleValue;
             }
         }
         public double Ext_transform_per0
         {
             get
             {
-                return (double)GetProperty("ext_transform_per0").DoubleValue;
+                return GetProperty("ext_transform_per0").DoubleValue;
             }
         }
         public double Ext_transform_rot01
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot01").DoubleValue;
+                return GetProperty("ext_transform_rot01").DoubleValue;
             }
         }
         public double Ext_transform_rot11
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot11").DoubleValue;
+                return GetProperty("ext_transform_rot11").DoubleValue;
             }
         }
         public double Ext_transform_rot21
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot21").DoubleValue;
+                return GetProperty("ext_transform_rot21").DoubleValue;
             }
         }
         public double Ext_transform_per1
         {
             get
             {
-                return (double)GetProperty("ext_transform_per1").DoubleValue;
+                return GetProperty("ext_transform_per1").DoubleValue;
             }
         }
         public double Ext_transform_rot02
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot02").DoubleValue;
+                return GetProperty("ext_transform_rot02").DoubleValue;
             }
         }
         public double Ext_transform_rot12
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot12").DoubleValue;
+                return GetProperty("ext_transform_rot12").DoubleValue;
             }
         }
         public double Ext_transform_rot22
         {
             get
             {
-                return (double)GetProperty("ext_transform_rot22").DoubleValue;
+                return GetProperty("ext_transform_rot22").DoubleValue;
             }
         }
         public double Ext_transform_per2
         {
             get
             {
-                return (double)GetProperty("ext_transform_per2").DoubleValue;
+                return GetProperty("ext_transform_per2").DoubleValue;
             }
         }
         public double Ext_transform_tra0
         {
             get
             {
-                return (double)GetProperty("ext_transform_tra0").DoubleValue;
+                return GetProperty("ext_transform_tra0").DoubleValue;
             }
         }
         public double Ext_transform_tra1
         {
             get
             {
-                return (double)GetProperty("ext_transform_tra1").DoubleValue;
+                return GetProperty("ext_transform_tra1").DoubleValue;
             }
         }
         public double Ext_transform_tra2
         {
             get
             {
-                return (double)GetProperty("ext_transform_tra2").DoubleValue;
+                return GetProperty("ext_transform_tra2").DoubleValue;
             }
         }
         public double Ext_transform_invscale
         {
             get
             {
-                return (double)GetProperty("ext_transform_invscale").DoubleValue;
+                return GetProperty("ext_transform_invscale").DoubleValue;
             }
         }
         public PSOccurrenceNotes Notes_ref
@@ -210,7 +210,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (double[])GetProperty("ext_transform").DoubleArrayValue;
+                return GetProperty("ext_transform").DoubleArrayValue;
             }
         }
     }

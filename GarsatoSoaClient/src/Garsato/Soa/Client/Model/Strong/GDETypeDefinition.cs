@@ -25,7 +25,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("cardinality").IntValue;
+                return GetProperty("cardinality").IntValue;
             }
         }
         /// <summary>

@@ -23,28 +23,28 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("parent").StringValue;
+                return GetProperty("parent").StringValue;
             }
         }
         public string Child
         {
             get
             {
-                return (string)GetProperty("child").StringValue;
+                return GetProperty("child").StringValue;
             }
         }
         public string SavedElemId
         {
             get
             {
-                return (string)GetProperty("savedElemId").StringValue;
+                return GetProperty("savedElemId").StringValue;
             }
         }
         public string Class
         {
             get
             {
-                return (string)GetProperty("class").StringValue;
+                return GetProperty("class").StringValue;
             }
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("system").StringValue;
+                return GetProperty("system").StringValue;
             }
         }
         /// <summary>
@@ -66,14 +66,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string[])GetProperty("attrNames").StringArrayValue;
+                return GetProperty("attrNames").StringArrayValue;
             }
         }
         public string[] AttrValues
         {
             get
             {
-                return (string[])GetProperty("attrValues").StringArrayValue;
+                return GetProperty("attrValues").StringArrayValue;
             }
         }
     }

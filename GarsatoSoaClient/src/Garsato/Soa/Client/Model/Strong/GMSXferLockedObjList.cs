@@ -20,14 +20,14 @@ namespace Garsato.Soa.Client.Model.Strong
     {
         public GMSXferLockedObjList(SoaType type, string uid) : base( type,  uid) { }
         /// <summary>
-        /// Returns the property's array through a cast. The elements are untyped ModelObject, so
+        /// Returns the property's array as it is. The elements are untyped ModelObject, so
         /// callers cast each entry to the type they expect.
         /// </summary>
         public ModelObject[] Xfer_locked_obj_list
         {
             get
             {
-                return (ModelObject[])GetProperty("xfer_locked_obj_list").ModelObjectArrayValue;
+                return GetProperty("xfer_locked_obj_list").ModelObjectArrayValue;
             }
         }
     }

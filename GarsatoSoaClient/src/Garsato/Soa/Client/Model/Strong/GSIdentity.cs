@@ -23,14 +23,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("label").StringValue;
+                return GetProperty("label").StringValue;
             }
         }
         public string Sublabel
         {
             get
             {
-                return (string)GetProperty("sublabel").StringValue;
+                return GetProperty("sublabel").StringValue;
             }
         }
         /// <summary>
@@ -40,28 +40,28 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("class").StringValue;
+                return GetProperty("class").StringValue;
             }
         }
         public string Factor_id
         {
             get
             {
-                return (string)GetProperty("factor_id").StringValue;
+                return GetProperty("factor_id").StringValue;
             }
         }
         public string Context
         {
             get
             {
-                return (string)GetProperty("context").StringValue;
+                return GetProperty("context").StringValue;
             }
         }
         public string Split_token
         {
             get
             {
-                return (string)GetProperty("split_token").StringValue;
+                return GetProperty("split_token").StringValue;
             }
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("object_uid").StringValue;
+                return GetProperty("object_uid").StringValue;
             }
         }
         /// <summary>
@@ -81,7 +81,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (bool)GetProperty("atomic").BoolValue;
+                return GetProperty("atomic").BoolValue;
             }
         }
         /// <summary>
@@ -92,7 +92,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("system").StringValue;
+                return GetProperty("system").StringValue;
             }
         }
     }

@@ -28,28 +28,28 @@ namespace Garsato.Soa.Client.Model.Strong
             }
         }
         /// <summary>
-        /// Unlike GDEOccurrenceList, this returns the property's array through a cast rather than
+        /// Unlike GDEOccurrenceList, this returns the property's array as it is rather than
         /// copying a list. The elements stay ModelObject, so callers cast each entry themselves.
         /// </summary>
         public ModelObject[] Gde_occurrences
         {
             get
             {
-                return (ModelObject[])GetProperty("gde_occurrences").ModelObjectArrayValue;
+                return GetProperty("gde_occurrences").ModelObjectArrayValue;
             }
         }
         public ModelObject[] Gde_where_used
         {
             get
             {
-                return (ModelObject[])GetProperty("gde_where_used").ModelObjectArrayValue;
+                return GetProperty("gde_where_used").ModelObjectArrayValue;
             }
         }
         public int Cardinality
         {
             get
             {
-                return (int)GetProperty("cardinality").IntValue;
+                return GetProperty("cardinality").IntValue;
             }
         }
         /// <summary>
@@ -60,14 +60,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject[])GetProperty("IMAN_Rendering").ModelObjectArrayValue;
+                return GetProperty("IMAN_Rendering").ModelObjectArrayValue;
             }
         }
         public ModelObject[] Allowable_view_types
         {
             get
             {
-                return (ModelObject[])GetProperty("allowable_view_types").ModelObjectArrayValue;
+                return GetProperty("allowable_view_types").ModelObjectArrayValue;
             }
         }
     }

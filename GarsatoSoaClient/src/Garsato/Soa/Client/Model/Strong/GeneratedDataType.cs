@@ -26,7 +26,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (bool)GetProperty("isPublished").BoolValue;
+                return GetProperty("isPublished").BoolValue;
             }
         }
         /// <summary>

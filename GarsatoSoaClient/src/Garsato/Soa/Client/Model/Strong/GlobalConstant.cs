@@ -26,7 +26,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("constant_name").StringValue;
+                return GetProperty("constant_name").StringValue;
             }
         }
     }

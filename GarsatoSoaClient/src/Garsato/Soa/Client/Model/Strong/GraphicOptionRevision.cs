@@ -23,7 +23,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("importOriginalName").StringValue;
+                return GetProperty("importOriginalName").StringValue;
             }
         }
         /// <summary>
@@ -34,7 +34,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("contentSize").IntValue;
+                return GetProperty("contentSize").IntValue;
             }
         }
         /// <summary>
@@ -45,21 +45,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("languageRef").StringValue;
+                return GetProperty("languageRef").StringValue;
             }
         }
         public string PublicId
         {
             get
             {
-                return (string)GetProperty("publicId").StringValue;
+                return GetProperty("publicId").StringValue;
             }
         }
         public string SystemId
         {
             get
             {
-                return (string)GetProperty("systemId").StringValue;
+                return GetProperty("systemId").StringValue;
             }
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string[])GetProperty("graphicUsages").StringArrayValue;
+                return GetProperty("graphicUsages").StringArrayValue;
             }
         }
         /// <summary>

@@ -24,14 +24,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("masterLanguageRef").StringValue;
+                return GetProperty("masterLanguageRef").StringValue;
             }
         }
         public string GraphicName
         {
             get
             {
-                return (string)GetProperty("graphicName").StringValue;
+                return GetProperty("graphicName").StringValue;
             }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("DocumentTitle").StringValue;
+                return GetProperty("DocumentTitle").StringValue;
             }
         }
         /// <summary>

@@ -55,7 +55,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("description").StringValue;
+                return GetProperty("description").StringValue;
             }
         }
         /// <summary>
@@ -73,56 +73,56 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("security").StringValue;
+                return GetProperty("security").StringValue;
             }
         }
         public string Organization_name
         {
             get
             {
-                return (string)GetProperty("organization_name").StringValue;
+                return GetProperty("organization_name").StringValue;
             }
         }
         public string Organization_id
         {
             get
             {
-                return (string)GetProperty("organization_id").StringValue;
+                return GetProperty("organization_id").StringValue;
             }
         }
         public string Organization_type
         {
             get
             {
-                return (string)GetProperty("organization_type").StringValue;
+                return GetProperty("organization_type").StringValue;
             }
         }
         public string Organization_legal_name
         {
             get
             {
-                return (string)GetProperty("organization_legal_name").StringValue;
+                return GetProperty("organization_legal_name").StringValue;
             }
         }
         public string Organization_alternate_name
         {
             get
             {
-                return (string)GetProperty("organization_alternate_name").StringValue;
+                return GetProperty("organization_alternate_name").StringValue;
             }
         }
         public string Organization_address
         {
             get
             {
-                return (string)GetProperty("organization_address").StringValue;
+                return GetProperty("organization_address").StringValue;
             }
         }
         public string Organization_url
         {
             get
             {
-                return (string)GetProperty("organization_url").StringValue;
+                return GetProperty("organization_url").StringValue;
             }
         }
         /// <summary>
@@ -132,14 +132,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("operational_status").IntValue;
+                return GetProperty("operational_status").IntValue;
             }
         }
         public string Nationality
         {
             get
             {
-                return (string)GetProperty("nationality").StringValue;
+                return GetProperty("nationality").StringValue;
             }
         }
         public ImanVolume Local_volume
@@ -153,39 +153,39 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("object_name").StringValue;
+                return GetProperty("object_name").StringValue;
             }
         }
         /// <summary>
         /// Roles reads roles, a different property from list_of_role. It comes back as an untyped
-        /// array cast, not a copied Role array, and the two getters are not reconciled.
+        /// array, not a copied Role array, and the two getters are not reconciled.
         /// </summary>
         public ModelObject[] Roles
         {
             get
             {
-                return (ModelObject[])GetProperty("roles").ModelObjectArrayValue;
+                return GetProperty("roles").ModelObjectArrayValue;
             }
         }
         public string Object_full_name
         {
             get
             {
-                return (string)GetProperty("object_full_name").StringValue;
+                return GetProperty("object_full_name").StringValue;
             }
         }
         public string Fnd0export_sites
         {
             get
             {
-                return (string)GetProperty("fnd0export_sites").StringValue;
+                return GetProperty("fnd0export_sites").StringValue;
             }
         }
         public ModelObject[] Fnd0OrganizationAuditLogs
         {
             get
             {
-                return (ModelObject[])GetProperty("fnd0OrganizationAuditLogs").ModelObjectArrayValue;
+                return GetProperty("fnd0OrganizationAuditLogs").ModelObjectArrayValue;
             }
         }
         /// <summary>
@@ -195,14 +195,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("fnd0LicenseServer").ModelObjectValue;
+                return GetProperty("fnd0LicenseServer").ModelObjectValue;
             }
         }
         public ModelObject[] Fnd0SecurityAuditLogs
         {
             get
             {
-                return (ModelObject[])GetProperty("fnd0SecurityAuditLogs").ModelObjectArrayValue;
+                return GetProperty("fnd0SecurityAuditLogs").ModelObjectArrayValue;
             }
         }
     }

@@ -37,21 +37,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (bool)GetProperty("status").BoolValue;
+                return GetProperty("status").BoolValue;
             }
         }
         public bool Default_role
         {
             get
             {
-                return (bool)GetProperty("default_role").BoolValue;
+                return GetProperty("default_role").BoolValue;
             }
         }
         public ModelObject The_role
         {
             get
             {
-                return (ModelObject)GetProperty("the_role").ModelObjectValue;
+                return GetProperty("the_role").ModelObjectValue;
             }
         }
         /// <summary>
@@ -62,21 +62,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("the_group").ModelObjectValue;
+                return GetProperty("the_group").ModelObjectValue;
             }
         }
         public string Object_name
         {
             get
             {
-                return (string)GetProperty("object_name").StringValue;
+                return GetProperty("object_name").StringValue;
             }
         }
         public ModelObject The_user
         {
             get
             {
-                return (ModelObject)GetProperty("the_user").ModelObjectValue;
+                return GetProperty("the_user").ModelObjectValue;
             }
         }
         /// <summary>
@@ -86,21 +86,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("user_name").StringValue;
+                return GetProperty("user_name").StringValue;
             }
         }
         public string Fnd0export_sites
         {
             get
             {
-                return (string)GetProperty("fnd0export_sites").StringValue;
+                return GetProperty("fnd0export_sites").StringValue;
             }
         }
         public ModelObject[] Fnd0OrganizationAuditLogs
         {
             get
             {
-                return (ModelObject[])GetProperty("fnd0OrganizationAuditLogs").ModelObjectArrayValue;
+                return GetProperty("fnd0OrganizationAuditLogs").ModelObjectArrayValue;
             }
         }
     }

@@ -24,14 +24,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("policy_name").StringValue;
+                return GetProperty("policy_name").StringValue;
             }
         }
         public bool Migrate_refile
         {
             get
             {
-                return (bool)GetProperty("migrate_refile").BoolValue;
+                return GetProperty("migrate_refile").BoolValue;
             }
         }
         /// <summary>
@@ -42,21 +42,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("migrate_from_tier").IntValue;
+                return GetProperty("migrate_from_tier").IntValue;
             }
         }
         public int Migrate_to_tier
         {
             get
             {
-                return (int)GetProperty("migrate_to_tier").IntValue;
+                return GetProperty("migrate_to_tier").IntValue;
             }
         }
         public int Accessed_times
         {
             get
             {
-                return (int)GetProperty("accessed_times").IntValue;
+                return GetProperty("accessed_times").IntValue;
             }
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (DateTime)GetProperty("last_migrated_date").DateValue;
+                return GetProperty("last_migrated_date").DateValue;
             }
         }
     }

@@ -24,21 +24,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("migrate_from_tier").IntValue;
+                return GetProperty("migrate_from_tier").IntValue;
             }
         }
         public int Migrate_to_tier
         {
             get
             {
-                return (int)GetProperty("migrate_to_tier").IntValue;
+                return GetProperty("migrate_to_tier").IntValue;
             }
         }
         public bool Migrate_refile
         {
             get
             {
-                return (bool)GetProperty("migrate_refile").BoolValue;
+                return GetProperty("migrate_refile").BoolValue;
             }
         }
         /// <summary>
@@ -49,7 +49,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (bool)GetProperty("un_migrate_file").BoolValue;
+                return GetProperty("un_migrate_file").BoolValue;
             }
         }
         /// <summary>
@@ -59,7 +59,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("file_access_times").IntValue;
+                return GetProperty("file_access_times").IntValue;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("fnd0AssignmentComment").StringValue;
+                return GetProperty("fnd0AssignmentComment").StringValue;
             }
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("target_accessor").ModelObjectValue;
+                return GetProperty("target_accessor").ModelObjectValue;
             }
         }
     }

@@ -27,7 +27,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("ICSRuntimeAttr").StringValue;
+                return GetProperty("ICSRuntimeAttr").StringValue;
             }
         }
     }

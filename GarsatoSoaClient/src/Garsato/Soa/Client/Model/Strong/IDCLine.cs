@@ -28,14 +28,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("idcline_parent").ModelObjectValue;
+                return GetProperty("idcline_parent").ModelObjectValue;
             }
         }
         public ModelObject Idcline_window
         {
             get
             {
-                return (ModelObject)GetProperty("idcline_window").ModelObjectValue;
+                return GetProperty("idcline_window").ModelObjectValue;
             }
         }
         /// <summary>
@@ -46,7 +46,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (int)GetProperty("idcline_quick_num_children").IntValue;
+                return GetProperty("idcline_quick_num_children").IntValue;
             }
         }
         /// <summary>
@@ -56,35 +56,35 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("idcline_bg_colour_int_as_str").StringValue;
+                return GetProperty("idcline_bg_colour_int_as_str").StringValue;
             }
         }
         public string Bl_item_item_id
         {
             get
             {
-                return (string)GetProperty("bl_item_item_id").StringValue;
+                return GetProperty("bl_item_item_id").StringValue;
             }
         }
         public string Bl_rev_object_name
         {
             get
             {
-                return (string)GetProperty("bl_rev_object_name").StringValue;
+                return GetProperty("bl_rev_object_name").StringValue;
             }
         }
         public string Bl_rev_object_type
         {
             get
             {
-                return (string)GetProperty("bl_rev_object_type").StringValue;
+                return GetProperty("bl_rev_object_type").StringValue;
             }
         }
         public string Bl_rev_item_revision_id
         {
             get
             {
-                return (string)GetProperty("bl_rev_item_revision_id").StringValue;
+                return GetProperty("bl_rev_item_revision_id").StringValue;
             }
         }
         /// <summary>
@@ -95,14 +95,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_plmxml_abs_xform").StringValue;
+                return GetProperty("bl_plmxml_abs_xform").StringValue;
             }
         }
         public string Bl_network_viewer_route
         {
             get
             {
-                return (string)GetProperty("bl_network_viewer_route").StringValue;
+                return GetProperty("bl_network_viewer_route").StringValue;
             }
         }
         /// <summary>
@@ -112,14 +112,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_has_children").StringValue;
+                return GetProperty("bl_has_children").StringValue;
             }
         }
         public string Bl_clone_stable_occurrence_id
         {
             get
             {
-                return (string)GetProperty("bl_clone_stable_occurrence_id").StringValue;
+                return GetProperty("bl_clone_stable_occurrence_id").StringValue;
             }
         }
         /// <summary>
@@ -130,49 +130,49 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_quantity").StringValue;
+                return GetProperty("bl_quantity").StringValue;
             }
         }
         public string Fnd0bl_real_quantity
         {
             get
             {
-                return (string)GetProperty("fnd0bl_real_quantity").StringValue;
+                return GetProperty("fnd0bl_real_quantity").StringValue;
             }
         }
         public string Bl_part_source
         {
             get
             {
-                return (string)GetProperty("bl_part_source").StringValue;
+                return GetProperty("bl_part_source").StringValue;
             }
         }
         public string Bl_uom
         {
             get
             {
-                return (string)GetProperty("bl_uom").StringValue;
+                return GetProperty("bl_uom").StringValue;
             }
         }
         public string Bl_ref_designator
         {
             get
             {
-                return (string)GetProperty("bl_ref_designator").StringValue;
+                return GetProperty("bl_ref_designator").StringValue;
             }
         }
         public string Bl_sequence_no
         {
             get
             {
-                return (string)GetProperty("bl_sequence_no").StringValue;
+                return GetProperty("bl_sequence_no").StringValue;
             }
         }
         public string Bl_abs_occ_id
         {
             get
             {
-                return (string)GetProperty("bl_abs_occ_id").StringValue;
+                return GetProperty("bl_abs_occ_id").StringValue;
             }
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("bl_revision").ModelObjectValue;
+                return GetProperty("bl_revision").ModelObjectValue;
             }
         }
         /// <summary>
@@ -193,14 +193,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("bl_jt_dataset_tag").ModelObjectValue;
+                return GetProperty("bl_jt_dataset_tag").ModelObjectValue;
             }
         }
         public string Bl_jt_refsetname
         {
             get
             {
-                return (string)GetProperty("bl_jt_refsetname").StringValue;
+                return GetProperty("bl_jt_refsetname").StringValue;
             }
         }
         /// <summary>
@@ -211,84 +211,84 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_absocc_uid_in_topline_context").StringValue;
+                return GetProperty("bl_absocc_uid_in_topline_context").StringValue;
             }
         }
         public string Bl_clone_stable_occurrence_id_chain
         {
             get
             {
-                return (string)GetProperty("bl_clone_stable_occurrence_id_chain").StringValue;
+                return GetProperty("bl_clone_stable_occurrence_id_chain").StringValue;
             }
         }
         public ModelObject Bl_absocc_or_occgroup
         {
             get
             {
-                return (ModelObject)GetProperty("bl_absocc_or_occgroup").ModelObjectValue;
+                return GetProperty("bl_absocc_or_occgroup").ModelObjectValue;
             }
         }
         public string Bl_line_name
         {
             get
             {
-                return (string)GetProperty("bl_line_name").StringValue;
+                return GetProperty("bl_line_name").StringValue;
             }
         }
         public string Bl_intended_title
         {
             get
             {
-                return (string)GetProperty("bl_intended_title").StringValue;
+                return GetProperty("bl_intended_title").StringValue;
             }
         }
         public ModelObject Bl_operation_tcpublishingpage_dataset
         {
             get
             {
-                return (ModelObject)GetProperty("bl_operation_tcpublishingpage_dataset").ModelObjectValue;
+                return GetProperty("bl_operation_tcpublishingpage_dataset").ModelObjectValue;
             }
         }
         public ModelObject Bl_activity_tcpublishingpage_dataset
         {
             get
             {
-                return (ModelObject)GetProperty("bl_activity_tcpublishingpage_dataset").ModelObjectValue;
+                return GetProperty("bl_activity_tcpublishingpage_dataset").ModelObjectValue;
             }
         }
         public string Me_cl_display_string
         {
             get
             {
-                return (string)GetProperty("me_cl_display_string").StringValue;
+                return GetProperty("me_cl_display_string").StringValue;
             }
         }
         public string Me_cl_relation
         {
             get
             {
-                return (string)GetProperty("me_cl_relation").StringValue;
+                return GetProperty("me_cl_relation").StringValue;
             }
         }
         public string Me_cl_object_name
         {
             get
             {
-                return (string)GetProperty("me_cl_object_name").StringValue;
+                return GetProperty("me_cl_object_name").StringValue;
             }
         }
         public string Me_cl_object_desc
         {
             get
             {
-                return (string)GetProperty("me_cl_object_desc").StringValue;
+                return GetProperty("me_cl_object_desc").StringValue;
             }
         }
         public string Me_cl_object_type
         {
             get
             {
-                return (string)GetProperty("me_cl_object_type").StringValue;
+                return GetProperty("me_cl_object_type").StringValue;
             }
         }
         /// <summary>
@@ -299,14 +299,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string[])GetProperty("idcline_form_titles").StringArrayValue;
+                return GetProperty("idcline_form_titles").StringArrayValue;
             }
         }
         public string[] Idcline_form_title_values
         {
             get
             {
-                return (string[])GetProperty("idcline_form_title_values").StringArrayValue;
+                return GetProperty("idcline_form_title_values").StringArrayValue;
             }
         }
         /// <summary>
@@ -317,49 +317,49 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("start_time").StringValue;
+                return GetProperty("start_time").StringValue;
             }
         }
         public string Time
         {
             get
             {
-                return (string)GetProperty("time").StringValue;
+                return GetProperty("time").StringValue;
             }
         }
         public string Calc_start_time
         {
             get
             {
-                return (string)GetProperty("calc_start_time").StringValue;
+                return GetProperty("calc_start_time").StringValue;
             }
         }
         public string Calc_time
         {
             get
             {
-                return (string)GetProperty("calc_time").StringValue;
+                return GetProperty("calc_time").StringValue;
             }
         }
         public string Object_name
         {
             get
             {
-                return (string)GetProperty("object_name").StringValue;
+                return GetProperty("object_name").StringValue;
             }
         }
         public string Object_type
         {
             get
             {
-                return (string)GetProperty("object_type").StringValue;
+                return GetProperty("object_type").StringValue;
             }
         }
         public ModelObject Imanfile
         {
             get
             {
-                return (ModelObject)GetProperty("imanfile").ModelObjectValue;
+                return GetProperty("imanfile").ModelObjectValue;
             }
         }
         /// <summary>
@@ -370,7 +370,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_plmxml_occ_xform").StringValue;
+                return GetProperty("bl_plmxml_occ_xform").StringValue;
             }
         }
         /// <summary>
@@ -380,28 +380,28 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("bl_bomview_uid").StringValue;
+                return GetProperty("bl_bomview_uid").StringValue;
             }
         }
         public string Bl_occurrence_uid
         {
             get
             {
-                return (string)GetProperty("bl_occurrence_uid").StringValue;
+                return GetProperty("bl_occurrence_uid").StringValue;
             }
         }
         public string Bl_jt_dataset_dakid
         {
             get
             {
-                return (string)GetProperty("bl_jt_dataset_dakid").StringValue;
+                return GetProperty("bl_jt_dataset_dakid").StringValue;
             }
         }
         public string Bl_jt_override_children
         {
             get
             {
-                return (string)GetProperty("bl_jt_override_children").StringValue;
+                return GetProperty("bl_jt_override_children").StringValue;
             }
         }
     }

@@ -27,21 +27,21 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject)GetProperty("id").ModelObjectValue;
+                return GetProperty("id").ModelObjectValue;
             }
         }
         public string Type
         {
             get
             {
-                return (string)GetProperty("type").StringValue;
+                return GetProperty("type").StringValue;
             }
         }
         public string[] Einfo
         {
             get
             {
-                return (string[])GetProperty("einfo").StringArrayValue;
+                return GetProperty("einfo").StringArrayValue;
             }
         }
         /// <summary>
@@ -51,7 +51,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (ModelObject[])GetProperty("ref").ModelObjectArrayValue;
+                return GetProperty("ref").ModelObjectArrayValue;
             }
         }
     }

@@ -26,14 +26,14 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("idcxt_name").StringValue;
+                return GetProperty("idcxt_name").StringValue;
             }
         }
         public string Idcxt_desc
         {
             get
             {
-                return (string)GetProperty("idcxt_desc").StringValue;
+                return GetProperty("idcxt_desc").StringValue;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Garsato.Soa.Client.Model.Strong
         {
             get
             {
-                return (string)GetProperty("idcxt_rule").StringValue;
+                return GetProperty("idcxt_rule").StringValue;
             }
         }
         /// <summary>

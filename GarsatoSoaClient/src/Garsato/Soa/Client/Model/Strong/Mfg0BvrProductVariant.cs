@@ -15,12 +15,12 @@ namespace Garsato.Soa.Client.Model.Strong
         public Mfg0BvrProductVariant(SoaType type, string uid) : base(type, uid) {}
 
         /// <summary>
-        /// Null when the server property holds no object; the as cast never throws.
+        /// Null when the server property holds no object; nothing here throws on its type.
         /// </summary>
-        public ModelObject Mfg0programDefinition{get{return this.GetProperty("Mfg0programDefinition").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0programDefinition{get{return this.GetProperty("Mfg0programDefinition").ModelObjectValue;}}
 
         public double Mfg0productionRate{get{return this.GetProperty("Mfg0productionRate").DoubleValue;}}
 
-        public ModelObject Mfg0variantRule{get{return this.GetProperty("Mfg0variantRule").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0variantRule{get{return this.GetProperty("Mfg0variantRule").ModelObjectValue;}}
     }
 }

@@ -15,6 +15,6 @@ namespace Garsato.Soa.Client.Model.Strong
         /// The server key starts with a lowercase m, unlike the member name; keep the literal as
         /// written.
         /// </summary>
-        public string Mfg0rule_mode{get{return this.GetProperty("mfg0rule_mode").StringValue as string;}}
+        public string Mfg0rule_mode{get{return this.GetProperty("mfg0rule_mode").StringValue;}}
     }
 }

@@ -17,11 +17,11 @@ namespace Garsato.Soa.Client.Model.Strong
         /// </summary>
         public int Mfg0number_of_sheets_welded{get{return this.GetProperty("Mfg0number_of_sheets_welded").IntValue;}}
 
-        public string Mfg0output_type{get{return this.GetProperty("Mfg0output_type").StringValue as string;}}
+        public string Mfg0output_type{get{return this.GetProperty("Mfg0output_type").StringValue;}}
 
-        public string Mfg0weld_type{get{return this.GetProperty("Mfg0weld_type").StringValue as string;}}
+        public string Mfg0weld_type{get{return this.GetProperty("Mfg0weld_type").StringValue;}}
 
-        public string Mfg0weld_class{get{return this.GetProperty("Mfg0weld_class").StringValue as string;}}
+        public string Mfg0weld_class{get{return this.GetProperty("Mfg0weld_class").StringValue;}}
 
         /// <summary>
         /// Read as int, unlike the double measures around it, so no fractional value comes through
@@ -29,11 +29,11 @@ namespace Garsato.Soa.Client.Model.Strong
         /// </summary>
         public int Mfg0tol{get{return this.GetProperty("Mfg0tol").IntValue;}}
 
-        public string Mfg0standard{get{return this.GetProperty("Mfg0standard").StringValue as string;}}
+        public string Mfg0standard{get{return this.GetProperty("Mfg0standard").StringValue;}}
 
-        public string Mfg0id{get{return this.GetProperty("Mfg0id").StringValue as string;}}
+        public string Mfg0id{get{return this.GetProperty("Mfg0id").StringValue;}}
 
-        public string Mfg0group_id{get{return this.GetProperty("Mfg0group_id").StringValue as string;}}
+        public string Mfg0group_id{get{return this.GetProperty("Mfg0group_id").StringValue;}}
 
         public int Mfg0num_of_welds_in_group{get{return this.GetProperty("Mfg0num_of_welds_in_group").IntValue;}}
 
@@ -47,13 +47,13 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public double Mfg0weld_k_value{get{return this.GetProperty("Mfg0weld_k_value").DoubleValue;}}
 
-        public string Mfg0spot_dimensional_ctrl{get{return this.GetProperty("Mfg0spot_dimensional_ctrl").StringValue as string;}}
+        public string Mfg0spot_dimensional_ctrl{get{return this.GetProperty("Mfg0spot_dimensional_ctrl").StringValue;}}
 
-        public string Mfg0spot_process_ctrl{get{return this.GetProperty("Mfg0spot_process_ctrl").StringValue as string;}}
+        public string Mfg0spot_process_ctrl{get{return this.GetProperty("Mfg0spot_process_ctrl").StringValue;}}
 
-        public string Mfg0spot_kpc{get{return this.GetProperty("Mfg0spot_kpc").StringValue as string;}}
+        public string Mfg0spot_kpc{get{return this.GetProperty("Mfg0spot_kpc").StringValue;}}
 
-        public string Mfg0spot_kpc_justification{get{return this.GetProperty("Mfg0spot_kpc_justification").StringValue as string;}}
+        public string Mfg0spot_kpc_justification{get{return this.GetProperty("Mfg0spot_kpc_justification").StringValue;}}
 
         /// <summary>
         /// Paired settings ending in 1 and 2 are separate properties; neither falls back to the
@@ -63,18 +63,18 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public double Mfg0cool_time2{get{return this.GetProperty("Mfg0cool_time2").DoubleValue;}}
 
-        public string Mfg0feat_comment{get{return this.GetProperty("Mfg0feat_comment").StringValue as string;}}
+        public string Mfg0feat_comment{get{return this.GetProperty("Mfg0feat_comment").StringValue;}}
 
         /// <summary>
         /// Returned as text, not a number, so callers must parse it themselves.
         /// </summary>
-        public string Mfg0gov_mtl_thk{get{return this.GetProperty("Mfg0gov_mtl_thk").StringValue as string;}}
+        public string Mfg0gov_mtl_thk{get{return this.GetProperty("Mfg0gov_mtl_thk").StringValue;}}
 
         public double Mfg0hold_time{get{return this.GetProperty("Mfg0hold_time").DoubleValue;}}
 
         public double Mfg0max_current{get{return this.GetProperty("Mfg0max_current").DoubleValue;}}
 
-        public string Mfg0metal_comb{get{return this.GetProperty("Mfg0metal_comb").StringValue as string;}}
+        public string Mfg0metal_comb{get{return this.GetProperty("Mfg0metal_comb").StringValue;}}
 
         public double Mfg0min_current1{get{return this.GetProperty("Mfg0min_current1").DoubleValue;}}
 
@@ -94,7 +94,7 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public double Mfg0squeeze_time{get{return this.GetProperty("Mfg0squeeze_time").DoubleValue;}}
 
-        public string Mfg0stackup{get{return this.GetProperty("Mfg0stackup").StringValue as string;}}
+        public string Mfg0stackup{get{return this.GetProperty("Mfg0stackup").StringValue;}}
 
         public double Mfg0weld_force{get{return this.GetProperty("Mfg0weld_force").DoubleValue;}}
 
@@ -108,8 +108,8 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public double Mfg0weld_time{get{return this.GetProperty("Mfg0weld_time").DoubleValue;}}
 
-        public string Mfg0designation{get{return this.GetProperty("Mfg0designation").StringValue as string;}}
+        public string Mfg0designation{get{return this.GetProperty("Mfg0designation").StringValue;}}
 
-        public string Mfg0symbol_name{get{return this.GetProperty("Mfg0symbol_name").StringValue as string;}}
+        public string Mfg0symbol_name{get{return this.GetProperty("Mfg0symbol_name").StringValue;}}
     }
 }

@@ -55,9 +55,9 @@ namespace Garsato.Soa.Client.Model.Strong
             }
         }
 
-        public ModelObject Mfg0container{get{return this.GetProperty("Mfg0container").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0container{get{return this.GetProperty("Mfg0container").ModelObjectValue;}}
 
-        public ModelObject Mfg0linkedPlantBOPObject{get{return this.GetProperty("Mfg0linkedPlantBOPObject").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0linkedPlantBOPObject{get{return this.GetProperty("Mfg0linkedPlantBOPObject").ModelObjectValue;}}
 
         /// <summary>
         /// The keys for this and the next member start with a lowercase m, unlike the other keys in
@@ -65,12 +65,12 @@ namespace Garsato.Soa.Client.Model.Strong
         /// </summary>
         public bool Mfg0HasProjectOrigin{get{return this.GetProperty("mfg0HasProjectOrigin").BoolValue;}}
 
-        public ModelObject Mfg0ProjectOrigin{get{return this.GetProperty("mfg0ProjectOrigin").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0ProjectOrigin{get{return this.GetProperty("mfg0ProjectOrigin").ModelObjectValue;}}
 
         /// <summary>
         /// A separate server property from Mfg0linkedPlantBOPObject above, looked up under its own
         /// key.
         /// </summary>
-        public ModelObject Mfg0LinkedPlantBOPLine{get{return this.GetProperty("Mfg0LinkedPlantBOPLine").ModelObjectValue as ModelObject;}}
+        public ModelObject Mfg0LinkedPlantBOPLine{get{return this.GetProperty("Mfg0LinkedPlantBOPLine").ModelObjectValue;}}
     }
 }

@@ -17,7 +17,7 @@ namespace Garsato.Soa.Client.Model.Strong
         /// </summary>
         public bool Mfg0reversible{get{return this.GetProperty("mfg0reversible").BoolValue;}}
 
-        public string Mfg0conveyorType{get{return this.GetProperty("mfg0conveyorType").StringValue as string;}}
+        public string Mfg0conveyorType{get{return this.GetProperty("mfg0conveyorType").StringValue;}}
 
         /// <summary>
         /// Length, angles and speed come back as raw doubles; no unit is attached or converted
@@ -29,14 +29,14 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public double Mfg0turnAngle{get{return this.GetProperty("mfg0turnAngle").DoubleValue;}}
 
-        public string Mfg0sidedness{get{return this.GetProperty("mfg0sidedness").StringValue as string;}}
+        public string Mfg0sidedness{get{return this.GetProperty("mfg0sidedness").StringValue;}}
 
         public double Mfg0speed{get{return this.GetProperty("mfg0speed").DoubleValue;}}
 
-        public string Mfg0drivenFrom{get{return this.GetProperty("mfg0drivenFrom").StringValue as string;}}
+        public string Mfg0drivenFrom{get{return this.GetProperty("mfg0drivenFrom").StringValue;}}
 
-        public string Mfg0driveSide{get{return this.GetProperty("mfg0driveSide").StringValue as string;}}
+        public string Mfg0driveSide{get{return this.GetProperty("mfg0driveSide").StringValue;}}
 
-        public string Mfg0driveOrientation{get{return this.GetProperty("mfg0driveOrientation").StringValue as string;}}
+        public string Mfg0driveOrientation{get{return this.GetProperty("mfg0driveOrientation").StringValue;}}
     }
 }

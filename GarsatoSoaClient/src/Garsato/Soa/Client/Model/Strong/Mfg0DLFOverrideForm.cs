@@ -14,7 +14,7 @@ namespace Garsato.Soa.Client.Model.Strong
         /// <summary>
         /// Keys start with an uppercase M here; keep each literal exactly as written.
         /// </summary>
-        public string Mfg0Datum_Type{get{return this.GetProperty("Mfg0Datum_Type").StringValue as string;}}
+        public string Mfg0Datum_Type{get{return this.GetProperty("Mfg0Datum_Type").StringValue;}}
 
         /// <summary>
         /// The three direction flags are read independently; any mix of true and false can come
@@ -26,6 +26,6 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public bool Mfg0cntrl_k_direction{get{return this.GetProperty("Mfg0cntrl_k_direction").BoolValue;}}
 
-        public string Mfg0Datum_Usage_Type{get{return this.GetProperty("Mfg0Datum_Usage_Type").StringValue as string;}}
+        public string Mfg0Datum_Usage_Type{get{return this.GetProperty("Mfg0Datum_Usage_Type").StringValue;}}
     }
 }

@@ -19,6 +19,6 @@ namespace Garsato.Soa.Client.Model.Strong
 
         public POM_object Mfg0changedObject{get{return (POM_object)this.GetProperty("mfg0changedObject").ModelObjectValue;}}
 
-        public string Mfg0changeType{get{return this.GetProperty("mfg0changeType").StringValue as string;}}
+        public string Mfg0changeType{get{return this.GetProperty("mfg0changeType").StringValue;}}
     }
 }

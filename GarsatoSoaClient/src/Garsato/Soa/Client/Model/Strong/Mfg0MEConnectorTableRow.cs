@@ -11,11 +11,11 @@ namespace Garsato.Soa.Client.Model.Strong
     {
         public Mfg0MEConnectorTableRow(SoaType type, string uid) : base(type, uid) {}
 
-        public string Mfg0ConnectorType{get{return this.GetProperty("mfg0ConnectorType").StringValue as string;}}
+        public string Mfg0ConnectorType{get{return this.GetProperty("mfg0ConnectorType").StringValue;}}
 
-        public string Mfg0ConnectorID{get{return this.GetProperty("mfg0ConnectorID").StringValue as string;}}
+        public string Mfg0ConnectorID{get{return this.GetProperty("mfg0ConnectorID").StringValue;}}
 
-        public string Mfg0ConnectorName{get{return this.GetProperty("mfg0ConnectorName").StringValue as string;}}
+        public string Mfg0ConnectorName{get{return this.GetProperty("mfg0ConnectorName").StringValue;}}
 
         /// <summary>
         /// Nine Rot values indexed by two digits 0 to 2, three Tra, three Per and one InvScale make

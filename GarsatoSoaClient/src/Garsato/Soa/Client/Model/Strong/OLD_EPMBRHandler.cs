@@ -21,7 +21,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Parent_rule
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("parent_rule").ModelObjectValue; }
+			get { return GetProperty("parent_rule").ModelObjectValue; }
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Rule_handlers
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("rule_handlers").ModelObjectArrayValue; }
+			get { return GetProperty("rule_handlers").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		public Garsato.Soa.Client.Model.ModelObject Next_rule
  		{
 			// Next_rule links to the following rule and comes back untyped as a ModelObject.
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("next_rule").ModelObjectValue; }
+			get { return GetProperty("next_rule").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Parent_taskdefinition
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("parent_taskdefinition").ModelObjectValue; }
+			get { return GetProperty("parent_taskdefinition").ModelObjectValue; }
 		}
 
 		/// <summary>

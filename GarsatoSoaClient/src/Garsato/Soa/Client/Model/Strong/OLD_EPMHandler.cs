@@ -38,7 +38,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		public Garsato.Soa.Client.Model.ModelObject Parent_taskdefinition
  		{
 			// The parent task definition comes back untyped as a ModelObject.
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("parent_taskdefinition").ModelObjectValue; }
+			get { return GetProperty("parent_taskdefinition").ModelObjectValue; }
 		}
 
 		/// <summary>

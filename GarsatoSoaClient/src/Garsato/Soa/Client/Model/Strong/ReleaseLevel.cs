@@ -13,7 +13,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Target_object
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("target_object").ModelObjectValue; }
+			get { return GetProperty("target_object").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		public Garsato.Soa.Client.Model.ModelObject Task_tag
  		{
 			// Task_tag is returned untyped as a ModelObject.
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("task_tag").ModelObjectValue; }
+			get { return GetProperty("task_tag").ModelObjectValue; }
 		}
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject[] Valid_signoffs
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject[])GetProperty("valid_signoffs").ModelObjectArrayValue; }
+			get { return GetProperty("valid_signoffs").ModelObjectArrayValue; }
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Resource_pool
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("resource_pool").ModelObjectValue; }
+			get { return GetProperty("resource_pool").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// </summary>
 		public Garsato.Soa.Client.Model.ModelObject Role
  		{
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("role").ModelObjectValue; }
+			get { return GetProperty("role").ModelObjectValue; }
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ namespace Garsato.Soa.Client.Model.Strong
 		public Garsato.Soa.Client.Model.ModelObject Group
  		{
 			// Group is returned untyped as a ModelObject.
-			get { return (Garsato.Soa.Client.Model.ModelObject) GetProperty("group").ModelObjectValue; }
+			get { return GetProperty("group").ModelObjectValue; }
 		}
 	}
 }
