@@ -22,8 +22,7 @@ namespace Garsato.Soa.Client.Model.Strong{
             {
                 // Returned as a plain ModelObject with no cast, so any object type held here comes
                 // through unchanged.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("child_item");
-                return prop.ModelObjectValue;
+                return base.GetProperty("child_item").ModelObjectValue;
             }
         }
 
@@ -34,11 +33,10 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("alternate_etc_ref");
                 // The explicit cast throws InvalidCastException if the held object is not a
                 // POM_object, while a null value casts to null without error. The same rule holds
                 // for every cast getter in this file.
-                return (Garsato.Soa.Client.Model.Strong.POM_object) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.POM_object) base.GetProperty("alternate_etc_ref").ModelObjectValue;
             }
         }
 
@@ -49,10 +47,9 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("variant_condition");
                 // VariantExpressionBlock is resolved from this namespace. A held object of another
                 // type makes the cast throw.
-                return (VariantExpressionBlock) prop.ModelObjectValue;
+                return (VariantExpressionBlock) base.GetProperty("variant_condition").ModelObjectValue;
             }
         }
 
@@ -65,8 +62,7 @@ namespace Garsato.Soa.Client.Model.Strong{
             {
                 // Occ_type is an object reference. The similarly named Occurrence_type below is a
                 // separate int property, so the two are not interchangeable.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("occ_type");
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceType) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceType) base.GetProperty("occ_type").ModelObjectValue;
             }
         }
 
@@ -390,8 +386,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("child_bv");
-                return (Garsato.Soa.Client.Model.Strong.PSBOMView) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSBOMView) base.GetProperty("child_bv").ModelObjectValue;
             }
         }
 
@@ -402,8 +397,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("parent_bvr");
-                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.WorkspaceObject) base.GetProperty("parent_bvr").ModelObjectValue;
             }
         }
 
@@ -414,8 +408,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("uom_tag");
-                return (Garsato.Soa.Client.Model.Strong.UnitOfMeasure) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.UnitOfMeasure) base.GetProperty("uom_tag").ModelObjectValue;
             }
         }
 
@@ -437,8 +430,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("occ_thread");
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceThread) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceThread) base.GetProperty("occ_thread").ModelObjectValue;
             }
         }
 
@@ -449,10 +441,9 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("xform");
                 // Xform is a separate PSXform object holding its own array of doubles. It is
                 // independent of the ext_transform_* scalars above.
-                return (Garsato.Soa.Client.Model.Strong.PSXform) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSXform) base.GetProperty("xform").ModelObjectValue;
             }
         }
 
@@ -463,8 +454,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("notes_ref");
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceNotes) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrenceNotes) base.GetProperty("notes_ref").ModelObjectValue;
             }
         }
 

@@ -20,8 +20,7 @@ namespace Garsato.Soa.Client.Model.Strong{
                 // Signal_value_tag is an object reference, while Signal_value below is a plain
                 // double. They are separate stored properties. The cast throws on a wrong type,
                 // and null passes through.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("signal_value_tag");
-                return (Garsato.Soa.Client.Model.Strong.PSSignalValue) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSSignalValue) base.GetProperty("signal_value_tag").ModelObjectValue;
             }
         }
 

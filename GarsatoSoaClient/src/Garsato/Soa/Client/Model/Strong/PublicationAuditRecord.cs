@@ -53,8 +53,7 @@ namespace Garsato.Soa.Client.Model.Strong{
             get 
             {
                 // The cast to POMImc throws on another type; a null reference casts to null.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("par_target_site");
-                return (Garsato.Soa.Client.Model.Strong.POMImc) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.POMImc) base.GetProperty("par_target_site").ModelObjectValue;
             }
         }
     }

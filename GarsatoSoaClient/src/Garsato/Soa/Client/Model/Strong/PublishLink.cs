@@ -31,10 +31,9 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0SourceContext");
                 // The cast throws if the object is not a PSBOMViewRevision; null passes through as
                 // null.
-                return (Garsato.Soa.Client.Model.Strong.PSBOMViewRevision) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSBOMViewRevision) base.GetProperty("fnd0SourceContext").ModelObjectValue;
             }
         }
         
@@ -45,8 +44,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0TargetContext");
-                return (Garsato.Soa.Client.Model.Strong.PSBOMViewRevision) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSBOMViewRevision) base.GetProperty("fnd0TargetContext").ModelObjectValue;
             }
         }
 
@@ -57,8 +55,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0SourceRevision");
-                return (Garsato.Soa.Client.Model.Strong.ItemRevision) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.ItemRevision) base.GetProperty("fnd0SourceRevision").ModelObjectValue;
             }
         }
         
@@ -69,8 +66,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0TargetRevision");
-                return (Garsato.Soa.Client.Model.Strong.ItemRevision) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.ItemRevision) base.GetProperty("fnd0TargetRevision").ModelObjectValue;
             }
         }
                
@@ -114,8 +110,7 @@ namespace Garsato.Soa.Client.Model.Strong{
             {
                 // Target is listed before source here, unlike the other pairs; the order of the
                 // getters has no effect on behaviour.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0TargetOccurrence");
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrence) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrence) base.GetProperty("fnd0TargetOccurrence").ModelObjectValue;
             }
         }
         
@@ -126,8 +121,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("fnd0SourceOccurrence");
-                return (Garsato.Soa.Client.Model.Strong.PSOccurrence) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.PSOccurrence) base.GetProperty("fnd0SourceOccurrence").ModelObjectValue;
             }
         }       
     }

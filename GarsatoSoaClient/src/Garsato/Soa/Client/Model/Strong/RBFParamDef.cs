@@ -42,8 +42,7 @@ namespace Garsato.Soa.Client.Model.Strong{
             {
                 // Despite the name, this returns a ListOfValues object, not a string. The cast
                 // throws on any other type and passes null through.
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("lov_name");
-                return (Garsato.Soa.Client.Model.Strong.ListOfValues) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.ListOfValues) base.GetProperty("lov_name").ModelObjectValue;
             }
         }    
     }

@@ -18,10 +18,9 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("type");
                 // The cast throws if the held object is not an ImanType; null passes through as
                 // null.
-                return (Garsato.Soa.Client.Model.Strong.ImanType) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.ImanType) base.GetProperty("type").ModelObjectValue;
             }
         }
 
@@ -32,8 +31,7 @@ namespace Garsato.Soa.Client.Model.Strong{
         {
             get 
             {
-                Garsato.Soa.Client.Model.Property prop = base.GetProperty("relationType");
-                return (Garsato.Soa.Client.Model.Strong.ImanType) prop.ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.ImanType) base.GetProperty("relationType").ModelObjectValue;
             }
         }
 
