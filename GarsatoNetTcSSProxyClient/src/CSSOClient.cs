@@ -133,12 +133,12 @@ namespace Garsato.Net.TcSSProxy.Client
         }
 
         /**
-         * Return the .NET wrapper of the internal com.garsato.ss.server.SSOAppSessionImpl.
+         * Return the .NET wrapper of the internal com.garsato.ss.server.SSOAppSession.
          *
          * @param appId The application identity for the session created.
          * @param sessionHandle The session handle corresponding to the user logged in.
          * @param ssoIdentityURL The identity service instance URL to connect to. 
-         * @return An instance of internal class com.garsato.ss.server.SSOAppSessionImpl wrapped inside
+         * @return An instance of internal class com.garsato.ss.server.SSOAppSession wrapped inside
          * in a .NET ISSOAppSession. 
          */
         public static ISSOAppSession GetISSOAppSessionInstance(string appId, string sessionHandle, string ssoIdentityURL) 
@@ -153,9 +153,9 @@ namespace Garsato.Net.TcSSProxy.Client
         }
 
         /**
-         * Return the .NET wrapper of the internal com.garsato.ss.SSOLoginInputImpl.
+         * Return the .NET wrapper of the internal com.garsato.ss.SSOLoginInput.
          *
-         * @return An instance of com.garsato.ss.SSOLoginInputImpl wrapped inside
+         * @return An instance of com.garsato.ss.SSOLoginInput wrapped inside
          * in a .NET ISSOLoginInput. 
          */
         public static ISSOLoginInput GetISSOLoginInputInstance()
