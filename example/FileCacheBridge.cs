@@ -14,7 +14,7 @@ internal static partial class Program
         new FileCacheProxy().RegisterTicket((sbyte*)t, &uid);
         Marshal.FreeHGlobal(t);
         string s = new string(uid);
-        Module1.free(uid);
+        NativeMethods.free(uid);
         return s;
     }
 

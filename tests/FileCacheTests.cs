@@ -20,7 +20,7 @@ public class FileCacheTests : IDisposable
         Assert.Equal(0, new FileCacheProxy().RegisterTicket((sbyte*)t, &uid));
         Marshal.FreeHGlobal(t);
         string s = new string(uid);
-        Module1.free(uid);
+        NativeMethods.free(uid);
         return s;
     }
 

@@ -1,4 +1,4 @@
-/* Stand-in for the native file-cache client library that ClientCache's Module1 binds as
+/* Stand-in for the native file-cache client library that ClientCache's NativeMethods binds as
    "fccclient" (a device-like native host: plain stand-in). It exports the FCC_* entries plus an
    init and a download, keeps registered tickets in memory, and "downloads" a registered UID by
    writing the ticket text to the given folder and file name in a few steps, reporting each step

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Garsato.FMS.FCCProxy.ClientCache
 {
     /// <summary>
-    /// Thin unsafe layer over Module1; methods return native status codes unchanged and never throw
+    /// Thin unsafe layer over NativeMethods; methods return native status codes unchanged and never throw
     /// on a nonzero status.
     /// </summary>
     public class FileCacheProxy
@@ -33,7 +33,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             {
                 return 0;
             }
-            int retVal = Module1.FCC_Init();
+            int retVal = NativeMethods.FCC_Init();
             if (retVal == 0)
             {
                 initSuccess = true;
@@ -51,13 +51,13 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             sbyte* message = null;
             GetLastErrorUTF(&message);
             string text = Marshal.PtrToStringUTF8(new IntPtr(message));
-            Module1.free(message);
+            NativeMethods.free(message);
             return new FCCException(errorCode, text);
         }
 
         public int Term()
         {
-            return Module1.FCC_Term();
+            return NativeMethods.FCC_Term();
         }
 
         public unsafe int SetEnvironment(String environmentUnicode)
@@ -65,7 +65,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // Copied to unmanaged UTF-16 because the native side reads a raw char pointer; freed
             // right after the call.
             IntPtr environmentWide = Marshal.StringToHGlobalUni(environmentUnicode);
-            int retVal = Module1.FCC_SetEnvironmentWide((char*)environmentWide.ToPointer());
+            int retVal = NativeMethods.FCC_SetEnvironmentWide((char*)environmentWide.ToPointer());
             Marshal.FreeHGlobal(environmentWide);
             return retVal;
         }
@@ -75,59 +75,59 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             // ANSI conversion: characters outside the system code page are replaced before the
             // native side sees them.
             IntPtr localePtr = Marshal.StringToHGlobalAnsi(locale);
-            int retVal = Module1.FCC_SetLocale((sbyte*)localePtr.ToPointer());
+            int retVal = NativeMethods.FCC_SetLocale((sbyte*)localePtr.ToPointer());
             Marshal.FreeHGlobal(localePtr);
             return retVal;
         }
 
     public int Echo()
         {
-            return Module1.FCC_Echo();
+            return NativeMethods.FCC_Echo();
         }
 
         public unsafe int GetLastError(sbyte** localizedmessage)
         {
-            return Module1.FCC_GetLastError(localizedmessage);
+            return NativeMethods.FCC_GetLastError(localizedmessage);
         }
 
         public unsafe int GetLastErrorUTF(sbyte** localizedmessageUTF8)
         {
-            return Module1.FCC_GetLastErrorUTF(localizedmessageUTF8);
+            return NativeMethods.FCC_GetLastErrorUTF(localizedmessageUTF8);
         }
 
         public unsafe int GetLastErrorWide(char** localizedmessageWide)
         {
-            return Module1.FCC_GetLastErrorWide(localizedmessageWide);
+            return NativeMethods.FCC_GetLastErrorWide(localizedmessageWide);
         }
 
         public unsafe int RegisterTicket(sbyte* ticket, sbyte** UID)
         {
-            return Module1.FCC_RegisterTicket(ticket, UID);
+            return NativeMethods.FCC_RegisterTicket(ticket, UID);
         }
 
         public unsafe int RegisterTickets(int count, sbyte** ticketArray, sbyte** UIDArray, int* ifails)
         {
-            return Module1.FCC_RegisterTickets(count, ticketArray, UIDArray, ifails);
+            return NativeMethods.FCC_RegisterTickets(count, ticketArray, UIDArray, ifails);
         }
 
         public unsafe int UnRegisterTicket(sbyte* uid)
         {
-            return Module1.FCC_UnRegisterTicket(uid);
+            return NativeMethods.FCC_UnRegisterTicket(uid);
         }
 
         public unsafe int UnRegisterTickets(int count, sbyte** UIDArray, int* ifails)
         {
-            return Module1.FCC_UnRegisterTickets(count, UIDArray, ifails);
+            return NativeMethods.FCC_UnRegisterTickets(count, UIDArray, ifails);
         }
 
         public unsafe int RollbackFileUploadedToPLM(sbyte* UID, sbyte* volumeID)
         {
-            return Module1.FCC_RollbackFileUploadedToPLM(UID, volumeID);
+            return NativeMethods.FCC_RollbackFileUploadedToPLM(UID, volumeID);
         }
 
         public unsafe int RollbackFilesUploadedToPLM(int count, sbyte** UIDArray, sbyte** volumeIDs, int* ifails)
         {
-            return Module1.FCC_RollbackFilesUploadedToPLM(count, UIDArray, volumeIDs, ifails);
+            return NativeMethods.FCC_RollbackFilesUploadedToPLM(count, UIDArray, volumeIDs, ifails);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
             cbArgs.managedCB = cb;
             cbArgs.managedClientObject = clientObject;
             GCHandle gch = GCHandle.Alloc(cbArgs);
-            int retVal = Module1.FCC_DownloadFileToLocationWide(policy, UID, new Module1.FCC_DownloadCallBack(LocalCallback), GCHandle.ToIntPtr(gch).ToPointer(), directory, filePathName);
+            int retVal = NativeMethods.FCC_DownloadFileToLocationWide(policy, UID, new NativeMethods.FCC_DownloadCallBack(LocalCallback), GCHandle.ToIntPtr(gch).ToPointer(), directory, filePathName);
             gch.Free();
             return retVal;
         }

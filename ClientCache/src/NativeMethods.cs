@@ -1,4 +1,4 @@
-internal class Module1
+internal class NativeMethods
 {
     /// <summary>
     /// Every entry point returns an int status, where zero is success in every wrapper that checks
