@@ -1,4 +1,4 @@
-// Job 9: the file-cache bridge (002) against the native stand-in stubs/NativeFileCache (libfccclient.so).
+// The file-cache bridge (ClientCache) against the native stand-in stubs/NativeFileCache (libfccclient.so).
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -14,7 +14,7 @@ internal static partial class Program
         new FileCacheProxy().RegisterTicket((sbyte*)t, &uid);
         Marshal.FreeHGlobal(t);
         string s = new string(uid);
-        Module1.free(uid);
+        NativeMethods.free(uid);
         return s;
     }
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Garsato.FMS.FCCProxy.ClientCache;
 using Xunit;
 
-// Job 9: the file-cache bridge (002) against the native stand-in stubs/NativeFileCache.
+// The file-cache bridge (ClientCache) against the native stand-in stubs/NativeFileCache.
 public class FileCacheTests : IDisposable
 {
     private readonly string dir = Directory.CreateTempSubdirectory("fcc").FullName;
@@ -20,7 +20,7 @@ public class FileCacheTests : IDisposable
         Assert.Equal(0, new FileCacheProxy().RegisterTicket((sbyte*)t, &uid));
         Marshal.FreeHGlobal(t);
         string s = new string(uid);
-        Module1.free(uid);
+        NativeMethods.free(uid);
         return s;
     }
 
