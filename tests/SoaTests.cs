@@ -43,6 +43,7 @@ public class SoaTests
         Assert.Same(item, service.DeleteClassificationObjects(new ModelObject[] { item }).GetPlainObject(0));
         Assert.Equal("Bracket", item.Object_name);
         Assert.IsType<Dataset>(Assert.Single(item.IMAN_specification));
+        Assert.Equal("site-1", item.Owning_site.Uid);
     }
 
     [Fact]

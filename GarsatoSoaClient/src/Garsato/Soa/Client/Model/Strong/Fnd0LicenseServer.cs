@@ -67,14 +67,14 @@ namespace Garsato.Soa.Client.Model.Strong
     	/**
     	 * Site/IMAN Context
     	 *
-    	 * @return the POMImc value
+    	 * @return the POM_imc value
     	 */
-        public POMImc Fnd0site
+        public POM_imc Fnd0site
     	{
             get
     		{
-    			// Null stays null; any type other than POMImc throws on the cast.
-    			return (POMImc)GetProperty("fnd0site").ModelObjectValue;
+    			// Null stays null; any type other than POM_imc throws on the cast.
+    			return (POM_imc)GetProperty("fnd0site").ModelObjectValue;
     		}
     	}
     	

@@ -95,13 +95,13 @@ namespace Garsato.Soa.Client.Model.Strong
 
 		/// <returns>The value of the ixr_target_site property.</returns>
 
-		public POMImc Ixr_target_site
+		public POM_imc Ixr_target_site
 		{
 			get
 			{
-				// Ixr_target_site casts to POMImc and Recipe casts to TransferOptionSet. Null
+				// Ixr_target_site casts to POM_imc and Recipe casts to TransferOptionSet. Null
 				// passes either cast, and any other type throws InvalidCastException.
-				return (POMImc)GetProperty( "ixr_target_site" ).ModelObjectValue;
+				return (POM_imc)GetProperty( "ixr_target_site" ).ModelObjectValue;
 			}
 		}
 

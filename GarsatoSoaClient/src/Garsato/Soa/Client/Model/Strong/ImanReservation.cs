@@ -172,11 +172,11 @@ namespace Garsato.Soa.Client.Model.Strong
 
 		/// <returns>The value of the remote_site property.</returns>
 
-		public POMImc Remote_site
+		public POM_imc Remote_site
 		{
 			get
 			{
-				return (POMImc)GetProperty( "remote_site" ).ModelObjectValue;
+				return (POM_imc)GetProperty( "remote_site" ).ModelObjectValue;
 			}
 		}
 

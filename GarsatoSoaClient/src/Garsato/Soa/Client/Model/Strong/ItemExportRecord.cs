@@ -51,11 +51,11 @@ namespace Garsato.Soa.Client.Model.Strong
 		/// <summary>
 		/// Target remote site selected for this export record.
 		/// </summary>
-		public POMImc Itxr_target_site
+		public POM_imc Itxr_target_site
 		{
-			// The cast throws InvalidCastException if the site is not a POMImc. A null reference
+			// The cast throws InvalidCastException if the site is not a POM_imc. A null reference
 			// passes through as null.
-			get { return (POMImc)this.GetProperty("itxr_target_site").ModelObjectValue; }
+			get { return (POM_imc)this.GetProperty("itxr_target_site").ModelObjectValue; }
 		}
 	}
 }

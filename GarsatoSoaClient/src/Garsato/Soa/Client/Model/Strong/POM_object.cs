@@ -50,13 +50,13 @@ namespace Garsato.Soa.Client.Model.Strong
 				}
 			}
 
-            public POMImc Owning_site
+            public POM_imc Owning_site
 			{
 				get
 				{
 					// The cast passes null through and throws InvalidCastException if the object
-					// is not a POMImc.
-					return (POMImc)GetProperty("owning_site").ModelObjectValue;
+					// is not a POM_imc.
+					return (POM_imc)GetProperty("owning_site").ModelObjectValue;
 				}
 			}
 

@@ -48,12 +48,12 @@ namespace Garsato.Soa.Client.Model.Strong{
         /// <summary>
         /// This property gets the 'par_target_site' property.
         /// </summary>
-        public Garsato.Soa.Client.Model.Strong.POMImc Par_target_site
+        public Garsato.Soa.Client.Model.Strong.POM_imc Par_target_site
         {
             get 
             {
-                // The cast to POMImc throws on another type; a null reference casts to null.
-                return (Garsato.Soa.Client.Model.Strong.POMImc) base.GetProperty("par_target_site").ModelObjectValue;
+                // The cast to POM_imc throws on another type; a null reference casts to null.
+                return (Garsato.Soa.Client.Model.Strong.POM_imc) base.GetProperty("par_target_site").ModelObjectValue;
             }
         }
     }

@@ -28,13 +28,13 @@ namespace Garsato.Soa.Client.Model.Strong
         /// <summary>
         /// This property contains the name of object linked for extended import or extended export.
         /// </summary>
-        public Garsato.Soa.Client.Model.Strong.POMImc Site
+        public Garsato.Soa.Client.Model.Strong.POM_imc Site
         {
             get
             {
-                // The cast throws InvalidCastException if the site object is not a POMImc. A
+                // The cast throws InvalidCastException if the site object is not a POM_imc. A
                 // missing site gives null.
-                return (Garsato.Soa.Client.Model.Strong.POMImc) this.GetProperty("site").ModelObjectValue;
+                return (Garsato.Soa.Client.Model.Strong.POM_imc) this.GetProperty("site").ModelObjectValue;
             }
         }
 

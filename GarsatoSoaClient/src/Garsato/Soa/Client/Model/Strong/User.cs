@@ -71,18 +71,18 @@ namespace Garsato.Soa.Client.Model.Strong
 
 		public String Fnd0UserDeclaredGeography => GetProperty("fnd0UserDeclaredGeography").StringValue;
 
-		public POMImc Fnd0home_site => (POMImc)GetProperty("fnd0home_site").ModelObjectValue;
+		public POM_imc Fnd0home_site => (POM_imc)GetProperty("fnd0home_site").ModelObjectValue;
 
 		/// <summary>
 		/// This uses the same copying pattern as Fnd0ResourcePoolList, with the same results for
 		/// empty, null and mistyped lists.
 		/// </summary>
-		public POMImc[] Fnd0remote_sites_deny_login
+		public POM_imc[] Fnd0remote_sites_deny_login
 		{
 			get 
 			{ 
 				System.Collections.IList modelObjects = GetProperty("fnd0remote_sites_deny_login").ModelObjectListValue;
-				POMImc[] temp = new POMImc[modelObjects.Count];
+				POM_imc[] temp = new POM_imc[modelObjects.Count];
 				modelObjects.CopyTo(temp, 0);
 				return temp;
 			}
